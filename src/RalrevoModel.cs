@@ -1,0 +1,77 @@
+using System.Collections.Generic;
+using System.Linq;
+using Dapper;
+using System.Data;
+
+namespace AlroVel
+{
+    /// <summary>
+    /// Row of KasaModel; a model belongs to a brand through IdMarka and has no separate key.
+    /// </summary>
+    public class RalrevoModel
+    {
+        public int IdMarka { get; set; }
+        public string KasaModel { get; set; }
+      
+
+        /// <summary>
+        /// Returns the models of brand no, or an empty list.
+        /// </summary>
+        public List<RalrevoModel> TumModelCEK(int no)
+        {
+            using (IDbConnection cnn = MuconunConnectionStringi.RalrevoBaglantisi())
+            {
+                List<RalrevoModel> bicim = new List<RalrevoModel>();
+
+                var output = cnn.Query<RalrevoModel>(" select * from KasaModel where IdMarka=@IdMarka", new { IdMarka = no });
+
+                if (output.ToList().Count > 0)
+                {
+                    bicim = output.ToList();
+                }
+                else
+                {
+                }
+                return bicim;
+
+            }          
+        }
+
+        public bool ModelEkle(RalrevoModel Ekle)
+        {
+            using (IDbConnection cnn = MuconunConnectionStringi.RalrevoBaglantisi())
+            {
+                var output = cnn.Execute(" insert into KasaModel (IdMarka,KasaModel) values (@IdMarka,@KasaModel)", Ekle);
+                return true;
+            }
+        }
+        /// <summary>
+        /// Deletes by model name only, so a model of the same name under another brand is removed
+        /// too.
+        /// </summary>
+        public bool ModelSil(string Kod)
+        {
+            using (IDbConnection cnn = MuconunConnectionStringi.RalrevoBaglantisi())
+            {
+                var output = cnn.Execute("Delete from KasaModel where KasaModel=@KasaModel", new { KasaModel = Kod });
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// True when the model name is not yet used under brand sart.
+        /// </summary>
+        public bool ModelSorgula(string binaadi,int sart)
+        {
+            using (IDbConnection cnn = MuconunConnectionStringi.RalrevoBaglantisi())
+            {
+                var output = cnn.Query<RalrevoModel>("select * from KasaModel where KasaModel=@KasaModel AND IdMarka=@IdMarka", new { KasaModel = binaadi, IdMarka = sart });
+                if (output.ToList().Count > 0)
+                {
+                    return false;
+                }
+                return true;
+            }
+        }
+    }
+}
