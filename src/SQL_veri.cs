@@ -312,7 +312,7 @@ namespace AlroVel
             }
             else if (istenen == "Toner_Gecmisi")
             {
-                sql_cmd = "Select PRIVIVIK_toner_stok_takip.stok_no,PRIVIVIK_toner_stok_takip.Tur,PRIVIVIK_toner_stok_takip.degisen_stok,PRIVIVIK_toner_stok_takip.aciklama,islem_tarih,kullanici_tablo.isim from PRIVIVIK_toner_stok_takip INNER JOIN kullanici_tablo ON kullanici_tablo.u_no = PRIVIVIK_toner_stok_takip.islem_yapan where toner_no=" + id + "  ";
+                sql_cmd = "Select PRIVIVIK_toner_stok_takip.stok_no,PRIVIVIK_toner_stok_takip.Tur,PRIVIVIK_toner_stok_takip.degisen_stok,PRIVIVIK_toner_stok_takip.aciklama,islem_tarih,kullanicilar.isim from PRIVIVIK_toner_stok_takip INNER JOIN kullanicilar ON kullanicilar.id = PRIVIVIK_toner_stok_takip.islem_yapan where toner_no=" + id + "  ";
             }
             else if (istenen == "Yazici")
             {

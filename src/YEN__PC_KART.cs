@@ -273,7 +273,7 @@ namespace AlroVel
         {
             lstboxBina.DataSource = tordatro.Liste_data_Cek_Tordatro("Bina", "BinaAdi");
             cmbturu.DataSource = tordatro.Liste_data_Cek_Tordatro("TurTbl", "Tisim");
-            cmbislemci_marka.DataSource = tordatro.Liste_data_Cek_Tordatro("IslemciMarka", "IslemciMarka");
+            cmbislemci_marka.DataSource = tordatro.Liste_data_Cek_Tordatro("IslemciMar", "IslemciMarka");
             lstboxislemci_hiz.DataSource = tordatro.Liste_data_Cek_Tordatro("IslemciHiz", "IslemciHiz");
             cmbHdd_marka.DataSource = tordatro.Liste_data_Cek_Tordatro("HDDMarka", "HDDMarka");
             lstboxHdd_boyut.DataSource = tordatro.Liste_data_Cek_Tordatro("HDDKapasite", "HDDKapasite");
@@ -289,13 +289,13 @@ namespace AlroVel
             cmbMouse.DataSource = tordatro.Liste_data_Cek_Tordatro("KlavyeMouse", "KlavyeMouse");
             cmbMonitor_marka.DataSource = tordatro.Liste_data_Cek_Tordatro("MonitorMarka", "MonitorMarka");
             lstboxMonitor_tip.DataSource = tordatro.Liste_data_Cek_Tordatro("MonitorTip", "MonitorTip");
-            cmbMonitor_Boyut.DataSource = tordatro.Liste_data_Cek_Tordatro("MonitorBoy", "MonitorBoy");
+            cmbMonitor_Boyut.DataSource = tordatro.Liste_data_Cek_Tordatro("MonitörBoy", "MonitorBoy");
             cmb2Monitor_marka.DataSource = tordatro.Liste_data_Cek_Tordatro("MonitorMarka", "MonitorMarka");
             lstbox2Monitor_tip.DataSource = tordatro.Liste_data_Cek_Tordatro("MonitorTip", "MonitorTip");
-            cmb2Monitor_Boyut.DataSource = tordatro.Liste_data_Cek_Tordatro("MonitorBoy", "MonitorBoy");
+            cmb2Monitor_Boyut.DataSource = tordatro.Liste_data_Cek_Tordatro("MonitörBoy", "MonitorBoy");
             cmbKapi_monitormarka.DataSource = tordatro.Liste_data_Cek_Tordatro("MonitorMarka", "MonitorMarka");
             lstboxKapi_monitortip.DataSource = tordatro.Liste_data_Cek_Tordatro("MonitorTip", "MonitorTip");
-            cmbKapi_monitorboyut.DataSource = tordatro.Liste_data_Cek_Tordatro("MonitorBoy", "MonitorBoy");
+            cmbKapi_monitorboyut.DataSource = tordatro.Liste_data_Cek_Tordatro("MonitörBoy", "MonitorBoy");
             lstboxRam_hiz.DataSource = tordatro.Liste_data_Cek_Tordatro("RamHiz", "RamHiz");
             cmbRam_marka.DataSource = tordatro.Liste_data_Cek_Tordatro("RamMarka", "RamMarka");
             lstboxRam_model.DataSource = tordatro.Liste_data_Cek_Tordatro("RamModel", "RamModel");
@@ -318,15 +318,15 @@ namespace AlroVel
             cmbEk_yazilim4.Text = "Belirtilmedi";
             cmbEk_yazilim5.DataSource =tordatro.Liste_data_Cek_Tordatro("KullanilanProgramlar", "KullanilanProgramlar");
             cmbEk_yazilim5.Text = "Belirtilmedi";
-            cmbDiger_donanim.DataSource = tordatro.Liste_data_Cek_Tordatro("DigerDonanimTipleri", "DigerDonanimTipleri");
+            cmbDiger_donanim.DataSource = tordatro.Liste_data_Cek_Tordatro("DigerDonanimTipleri", "IdDigerDonanimMTipleri");
             cmbDiger_donanim.Text = "Belirtilmedi";
             // The sub-list for each other-device slot starts unbound. It has no contents until a
             // device type is chosen.
             lstboxDiger_donanim.DataSource = null;
-            cmbDiger_donanim2.DataSource = tordatro.Liste_data_Cek_Tordatro("DigerDonanimTipleri", "DigerDonanimTipleri");
+            cmbDiger_donanim2.DataSource = tordatro.Liste_data_Cek_Tordatro("DigerDonanimTipleri", "IdDigerDonanimMTipleri");
             cmbDiger_donanim2.Text = "Belirtilmedi";
             lstboxDiger_donanim2.DataSource = null;
-            cmbDiger_donanim3.DataSource = tordatro.Liste_data_Cek_Tordatro("DigerDonanimTipleri", "DigerDonanimTipleri");
+            cmbDiger_donanim3.DataSource = tordatro.Liste_data_Cek_Tordatro("DigerDonanimTipleri", "IdDigerDonanimMTipleri");
             cmbDiger_donanim3.Text = "Belirtilmedi";
             lstboxDiger_donanim3.DataSource = null;
             cmbEk_donanim1.DataSource = tordatro.Liste_data_Cek_Tordatro("EkDonanim", "EkDonanim");

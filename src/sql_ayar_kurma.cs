@@ -732,6 +732,140 @@ insert into RamMarka(IdMarka,RamMarka) values(1,'ELIXIR')
 insert into RamMarka(IdMarka,RamMarka) values(1,'OEM')
 insert into RamModel(IdMarka,RamModel) values(1,'DDR')
 insert into RamModel(IdMarka,RamModel) values(1,'DDR2')
+--KasaMarka tablosuna cihaz türü (TurTbl.ID) sütunu
+alter table KasaMarka add ID int
+--TurTbl tablosunu oluşturma
+create table TurTbl(
+ID int identity(1,1),
+Tisim varchar(50)
+)
+--PRIVIVIK tablolarını oluşturma
+create table PRIVIVIK_PC_AnaTablo_TordaTro(
+s_id int identity(1,1) primary key,
+PRIVIVIK_id int,
+pc_tur varchar(50),
+kullanici varchar(100),
+bulundugu_yer varchar(100),
+bilgisayar_adi varchar(100),
+mac_adresi varchar(50),
+ip_adresi varchar(50),
+demir_bas_no varchar(50),
+alinis_tarihi varchar(25),
+garanti_durumu varchar(25),
+g_baslangic_tarihi varchar(25),
+g_bitir_tarihi varchar(25),
+eklenme_tarihi datetime default getdate(),
+ekleyen_kullanici varchar(50),
+lokasyon_bilgileri varchar(25),
+donanim_bilgileri varchar(25),
+yazilim_bilgileri varchar(25),
+ek_donanim_bilgileri varchar(25),
+aciklama varchar(255)
+)
+create table PRIVIVIK_Lokasyon_TordaTro(
+PRIVIVIK_id int,
+bina varchar(50),
+blok varchar(50),
+kat varchar(50)
+)
+create table PRIVIVIK_Lokasyon_Gecmis(
+PRIVIVIK_id int,
+Eski_lokasyon varchar(255),
+Yeni_lokasyon varchar(255),
+aciklama varchar(255),
+tarih datetime default getdate(),
+ekleyen int
+)
+create table PRIVIVIK_Donanim_TordaTro(
+PRIVIVIK_id int,
+kasa_model varchar(125),
+kasa_seri_no varchar(125),
+ekart_model varchar(125),
+e_kart_hiz varchar(125),
+anakart_model varchar(125),
+klavye varchar(125),
+fare varchar(125),
+islemci_model varchar(125),
+islemci_hiz varchar(125),
+ram_model varchar(125),
+ram_hiz varchar(125),
+hdd_model_tip varchar(125),
+hdd_boyut varchar(125),
+monitor_model_tip_boyut varchar(125),
+monitor_seri_no varchar(125),
+monitor_demirbas varchar(125),
+monitor2 varchar(25),
+monitor_model_tip_boyut2 varchar(125),
+monitor_seri_no2 varchar(125),
+monitor_demirbas2 varchar(125),
+monitor3 varchar(25),
+monitor_model_tip_boyut3 varchar(125),
+monitor_seri_no3 varchar(125),
+monitor_demirbas3 varchar(125)
+)
+create table PRIVIVIK_Yazilim_TordaTro(
+PRIVIVIK_id int,
+kullanilan_isletim_sistemi varchar(125),
+lisans_durumu varchar(50),
+lisans_isletim_sistemi varchar(125),
+lisans_no varchar(125),
+ek_yazilimlar_1 varchar(125),
+ek_yazilimlar_2 varchar(125),
+ek_yazilimlar_3 varchar(125),
+ek_yazilimlar_4 varchar(125),
+ek_yazilimlar_5 varchar(125)
+)
+create table PRIVIVIK_Ek_Donanim_TordaTro(
+PRIVIVIK_id int,
+donanim1 varchar(125),
+donanim1_demirbas varchar(125),
+donanim1_serino varchar(125),
+donanim2 varchar(125),
+donanim2_demirbas varchar(125),
+donanim2_serino varchar(125),
+donanim3 varchar(125),
+donanim3_demirbas varchar(125),
+donanim3_serino varchar(125),
+ek_donanim1 varchar(125),
+ek_donanim2 varchar(125),
+ek_donanim3 varchar(125),
+ek_donanim4 varchar(125),
+ek_donanim5 varchar(125)
+)
+create table PRIVIVIK_Yazici(
+PRIVIVIK_id int,
+yazici_marka varchar(50),
+yazici_model varchar(50),
+ip_adresi varchar(50),
+mac_adresi varchar(50),
+toner_modeli varchar(50),
+demirbas_no varchar(50),
+ait_oldugu_kurum varchar(100),
+ekleyen int
+)
+create table PRIVIVIK_Lokasyon_Yazici(
+PRIVIVIK_id int,
+bina varchar(50),
+blok varchar(50),
+kat varchar(50)
+)
+create table PRIVIVIK_Toner(
+No int identity(1,1) primary key,
+Toner_Marka varchar(50),
+Toner_Model varchar(50),
+Aciklama varchar(255),
+Stok_Adet int,
+Ekleyen int
+)
+create table PRIVIVIK_toner_stok_takip(
+stok_no int identity(1,1) primary key,
+toner_no int,
+Tur varchar(25),
+degisen_stok int,
+aciklama varchar(255),
+islem_tarih datetime default getdate(),
+islem_yapan int
+)
 insert into RamModel(IdMarka,RamModel) values(1,'DDR3')", baglanti);
                     // Runs every CREATE and INSERT above in one round trip. The first failing
                     // statement raises here, and the catch then sorts it by message.

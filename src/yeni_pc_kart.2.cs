@@ -3,9 +3,6 @@ using System.CodeDom;
 using System.Data.Entity;
 using System.Management;
 using System.Windows.Forms;
-using AlroVel.Classes;
-using AlroVel.Databases;
-using AlroVel.Helpers;
 
 namespace AlroVel { 
     public partial class yeni_pc_kart : UserControl {

@@ -599,7 +599,7 @@ namespace AlroVel
             // The model text is cleared before the rebind, so a model typed for the previous brand
             // is not kept.
             lstboxislemci_model.DataSource =
-             tordatro.Liste_data_Cek_Tordatro("IslemciModel where IdMarka=(select IdMarka from IslemciMarka where IslemciMarka='" + cmbislemci_marka.SelectedItem.ToString().Replace("'", "''") + "')", "IslemciModel");
+             tordatro.Liste_data_Cek_Tordatro("IslemciMod where IdMarka=(select IdMarka from IslemciMar where IslemciMarka='" + cmbislemci_marka.SelectedItem.ToString().Replace("'", "''") + "')", "IslemciModel");
         }
         private void cmbRam_marka_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -831,7 +831,7 @@ namespace AlroVel
             // type named "Belirtilmedi".
             if (cmbDiger_donanim.Text == "Belirtilmedi") { } else {
                 lstboxDiger_donanim.DataSource =
-        tordatro.Liste_data_Cek_Tordatro("DigerDonanimModelleri where IdDigerDonanimTip = (select IdDigerDonanimTip from DigerDonanimTipleri where DigerDonanimTipleri = '" + cmbDiger_donanim.SelectedItem.ToString().Replace("'", "''") + "')", "DigerDonanimModelleri");}
+        tordatro.Liste_data_Cek_Tordatro("DigerDonanimModelleri where IdDigerDonanimTip = (select IdDigerDonanimTip from DigerDonanimTipleri where IdDigerDonanimMTipleri = '" + cmbDiger_donanim.SelectedItem.ToString().Replace("'", "''") + "')", "IdDigerDonanimModel");}
 
         }
 
@@ -883,7 +883,7 @@ namespace AlroVel
             if (cmbDiger_donanim2.Text == "Belirtilmedi") { } else
             {
                 lstboxDiger_donanim2.DataSource =
-        tordatro.Liste_data_Cek_Tordatro("DigerDonanimModelleri where IdDigerDonanimTip = (select IdDigerDonanimTip from DigerDonanimTipleri where DigerDonanimTipleri = '" + cmbDiger_donanim2.SelectedItem.ToString().Replace("'", "''") + "')", "DigerDonanimModelleri");
+        tordatro.Liste_data_Cek_Tordatro("DigerDonanimModelleri where IdDigerDonanimTip = (select IdDigerDonanimTip from DigerDonanimTipleri where IdDigerDonanimMTipleri = '" + cmbDiger_donanim2.SelectedItem.ToString().Replace("'", "''") + "')", "IdDigerDonanimModel");
             }
         }
 
@@ -892,7 +892,7 @@ namespace AlroVel
             if (cmbDiger_donanim3.Text == "Belirtilmedi") { } else
             {
                 lstboxDiger_donanim3.DataSource =
-                        tordatro.Liste_data_Cek_Tordatro("DigerDonanimModelleri where IdDigerDonanimTip = (select IdDigerDonanimTip from DigerDonanimTipleri where DigerDonanimTipleri = '" + cmbDiger_donanim3.SelectedItem.ToString().Replace("'", "''") + "')", "DigerDonanimModelleri");
+                        tordatro.Liste_data_Cek_Tordatro("DigerDonanimModelleri where IdDigerDonanimTip = (select IdDigerDonanimTip from DigerDonanimTipleri where IdDigerDonanimMTipleri = '" + cmbDiger_donanim3.SelectedItem.ToString().Replace("'", "''") + "')", "IdDigerDonanimModel");
        
             }
         }

@@ -1,0 +1,57 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace AlroVel.Tests
+{
+    public class BaslangicTestleri
+    {
+        /// <summary>Opens the main window and returns what its content panel hosts after Load.</summary>
+        static Control[] AnaPencereyiAc(out System.Collections.Generic.List<string> mesajlar)
+        {
+            Control[] icerik = null;
+            mesajlar = TestOrtami.UI(() =>
+            {
+                var pencere = new AnaPencere();
+                pencere.Show();
+                Application.DoEvents();
+                var panel = TestOrtami.Bul<Panel>(pencere, "icerik_panel");
+                icerik = panel.Controls.Cast<Control>().ToArray();
+                panel.Controls.Clear();
+                pencere.Close();
+            });
+            return icerik;
+        }
+
+        [Fact]
+        public void Ana_pencere_veritabanini_kurar_ve_yeni_kayit_ekranini_barindirir()
+        {
+            var icerik = AnaPencereyiAc(out var mesajlar);
+
+            Assert.Empty(mesajlar);
+            Assert.Equal("Tamam", new sql_ayar_kurma().SQL_baglanti_sinama());
+            Assert.Equal("Kurulu", new sql_ayar_kurma().SQL_veri_tabani_kurma());
+            Assert.Same(yeni_pc_kart.sirtuance, icerik.Single());
+        }
+
+        [Theory]
+        [InlineData("sifre", "yanlis", "Kontrol")]
+        [InlineData("port", "1", null)]
+        public void Reddedilen_giris_ve_bulunamayan_sunucu_bildirilir(string ayar, string deger, string beklenen)
+        {
+            var eski = Properties.Settings.Default[ayar];
+            Properties.Settings.Default[ayar] = deger;
+            try
+            {
+                var icerik = AnaPencereyiAc(out var mesajlar);
+
+                Assert.Empty(icerik);
+                Assert.Equal(beklenen ?? mesajlar.Single(), mesajlar.Single());
+            }
+            finally
+            {
+                Properties.Settings.Default[ayar] = eski;
+            }
+        }
+    }
+}
