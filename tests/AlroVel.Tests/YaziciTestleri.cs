@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -16,10 +15,6 @@ namespace AlroVel.Tests
         {
             DialogResult s = DialogResult.None;
             string[] l = null;
-            // Mono's Settings.Save() (called by the dialog) writes settings that still hold their
-            // defaults as empty values, which later runs would read back; set, they are written as they are.
-            foreach (SettingsProperty a in Properties.Settings.Default.Properties)
-                Properties.Settings.Default[a.Name] = Properties.Settings.Default[a.Name];
             var mesajlar = TestOrtami.UI(() =>
             {
                 using (var p = new PatlayacanPencere_Yazici_Ralrevo { neyin_yazicisi = neyin })
@@ -52,6 +47,8 @@ namespace AlroVel.Tests
             Assert.Contains(BaskiOrtami.BarkodKuyrugu, liste);
             Assert.Contains(BaskiOrtami.FormKuyrugu, liste);
             Assert.Equal(kuyruk, Properties.Settings.Default[ayar]);
+            var okunan = new Properties.Settings();
+            Assert.Equal(kuyruk + "|127.0.0.1", okunan[ayar] + "|" + okunan.server_ip);
         }
 
         [Fact]
