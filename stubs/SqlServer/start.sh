@@ -9,6 +9,7 @@ DLL=bin/Release/net10.0/SqlServerStandIn.dll
 if [ ! -f "$DLL" ] || [ -n "$(find Program.cs SqlServerStandIn.csproj -newer "$DLL")" ]; then
   out=$(dotnet build -c Release -nologo -v q 2>&1) || { echo "$out" >&2; exit 1; }
 fi
+(exec 3<>"/dev/tcp/127.0.0.1/$PORT") 2>/dev/null && exit 0  # already running
 mkdir -p "$DATA"
 nohup dotnet "$DLL" --port "$PORT" --user "${SQL_USER:-sa}" --password "${SQL_PASSWORD:-Alrovel2026}" --data "$DATA" >"$DATA/server.log" 2>&1 &
 echo $! >"$DATA/server.pid"
