@@ -541,6 +541,9 @@ namespace AlroVel
             lstboxKasa_marka.DataSource = null;
             lstboxKasa_marka.SelectedText = "";
             lstboxKasa_marka.Text = "";
+            // Mono raises no SelectedIndexChanged when a list is unbound, so the model list is
+            // cleared here by the brand handler.
+            lstboxKasa_marka_SelectedIndexChanged_1(null, null);
             if (cmbturu.Items.Count > 0)
             {
                 lstboxKasa_marka.DataSource =
