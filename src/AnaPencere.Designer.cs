@@ -77,7 +77,9 @@ namespace AlroVel
             // icerik_panel
             // 
             this.icerik_panel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.icerik_panel.Location = new System.Drawing.Point(170, 0);
             this.icerik_panel.Name = "icerik_panel";
+            this.icerik_panel.Size = new System.Drawing.Size(1030, 700);
             // 
             // kayitlar_panel
             // 

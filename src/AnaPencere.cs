@@ -105,10 +105,19 @@ namespace AlroVel
         {
             RalrevoXClassPRIVIVIK kayit = SeciliKayit(out bool bilgisayar);
             if (kayit == null) return;
-            if (bilgisayar)
-                new RalrevoRaporClass().RalrevoBRAMEVIAFormYazdir(kayit, pdf, yazdir, Properties.Settings.Default.FormYazici);
-            else
-                new RalrevoRaporClass().RalrevoBRAMEVIAFormYazdirCihaz(kayit, pdf, yazdir, Properties.Settings.Default.FormYazici);
+            try
+            {
+                if (bilgisayar)
+                    new RalrevoRaporClass().RalrevoBRAMEVIAFormYazdir(kayit, pdf, yazdir, Properties.Settings.Default.FormYazici);
+                else
+                    new RalrevoRaporClass().RalrevoBRAMEVIAFormYazdirCihaz(kayit, pdf, yazdir, Properties.Settings.Default.FormYazici);
+            }
+            catch (System.ComponentModel.Win32Exception hata)
+            {
+                // The PDF is already saved when the system can't open it in a viewer (Mono's
+                // Process.Start never starts the viewer for a document).
+                MessageBox.Show(hata.Message, "AlroVel");
+            }
         }
     }
 }
