@@ -10,15 +10,10 @@ namespace AlroVel.Tests
         static Control[] AnaPencereyiAc(out System.Collections.Generic.List<string> mesajlar)
         {
             Control[] icerik = null;
-            mesajlar = TestOrtami.UI(() =>
+            mesajlar = TestOrtami.AnaPencerede(pencere =>
             {
-                var pencere = new AnaPencere();
-                pencere.Show();
                 Application.DoEvents();
-                var panel = TestOrtami.Bul<Panel>(pencere, "icerik_panel");
-                icerik = panel.Controls.Cast<Control>().ToArray();
-                panel.Controls.Clear();
-                pencere.Close();
+                icerik = TestOrtami.Bul<Panel>(pencere, "icerik_panel").Controls.Cast<Control>().ToArray();
             });
             return icerik;
         }

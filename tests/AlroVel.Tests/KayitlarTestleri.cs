@@ -25,9 +25,11 @@ namespace AlroVel.Tests
             return no;
         }
 
+        static string PdfDosyasi(int no) => Directory.GetFiles(klasor, "BRAMEVIA Form - " + no + " - *.pdf").Single();
+
         static string PdfMetni(int no)
         {
-            string dosya = Directory.GetFiles(klasor, "BRAMEVIA Form - " + no + " - *.pdf").Single();
+            string dosya = PdfDosyasi(no);
             var surec = Process.Start(new ProcessStartInfo("pdftotext", "\"" + dosya + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
             string metin = surec.StandardOutput.ReadToEnd();
             surec.WaitForExit();
@@ -45,8 +47,7 @@ namespace AlroVel.Tests
             string metin = PdfMetni(no);
             foreach (var deger in new[] { "PRIVIVIK No: " + no, "Bina: Merkez Bina", "Seri No: SN-" + no, "Kullanıcı: Ali", "Lisans No: LIS-42" })
                 Assert.Contains(deger, metin);
-            string dosya = Directory.GetFiles(klasor, "BRAMEVIA Form - " + no + " - *.pdf").Single();
-            Assert.Equal(File.ReadAllBytes(dosya), BaskiOrtami.SonIs(BaskiOrtami.FormKuyrugu, once));
+            Assert.Equal(File.ReadAllBytes(PdfDosyasi(no)), BaskiOrtami.SonIs(BaskiOrtami.FormKuyrugu, once));
         }
 
         [Fact]
@@ -66,17 +67,13 @@ namespace AlroVel.Tests
         static int[] KayitlarSayfasi(int no, string dugme)
         {
             int[] listelenen = null;
-            TestOrtami.UI(() =>
+            TestOrtami.AnaPencerede(pencere =>
             {
-                var pencere = new AnaPencere();
-                pencere.Show();
                 TestOrtami.Bul<Button>(pencere, "kayitlar_btn").PerformClick();
                 var tablo = TestOrtami.Bul<DataGridView>(pencere, "kayitlar_grid");
                 listelenen = tablo.Rows.Cast<DataGridViewRow>().Select(r => ((RalrevoPRIVIVIKAnaClass)r.DataBoundItem).PRIVIVIK_id).ToArray();
                 tablo.CurrentCell = tablo.Rows[Array.IndexOf(listelenen, no)].Cells[0];
                 TestOrtami.Bul<Button>(pencere, dugme).PerformClick();
-                TestOrtami.Bul<Panel>(pencere, "icerik_panel").Controls.Clear();
-                pencere.Close();
             });
             return listelenen;
         }

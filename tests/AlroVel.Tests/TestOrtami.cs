@@ -63,6 +63,25 @@ namespace AlroVel.Tests
             return mesajlar;
         }
 
+        /// <summary>
+        /// Runs eylem on a shown main window, then closes it; the hosted screens are taken out
+        /// first so that closing does not dispose the shared new-record screen.
+        /// </summary>
+        public static List<string> AnaPencerede(Action<AnaPencere> eylem)
+        {
+            return UI(() =>
+            {
+                var pencere = new AnaPencere();
+                pencere.Show();
+                try { eylem(pencere); }
+                finally
+                {
+                    Bul<Panel>(pencere, "icerik_panel").Controls.Clear();
+                    pencere.Close();
+                }
+            });
+        }
+
         public static T Bul<T>(Control kok, string ad) where T : Control
         {
             return (T)kok.Controls.Find(ad, true).Single();

@@ -58,18 +58,11 @@ namespace AlroVel.Tests
         /// <summary>Runs eylem on a fresh screen (Reset2, "Yeni Kayıt") in the main window; returns the messages.</summary>
         static List<string> Ekran(Action<yeni_pc_kart> eylem)
         {
-            return UI(() =>
+            return AnaPencerede(pencere =>
             {
-                var pencere = new AnaPencere();
-                pencere.Show();
                 Tikla(yeni_pc_kart.sirtuance, "Reset2");
                 Tikla(pencere, "yeniKayit_btn");
-                try { eylem(yeni_pc_kart.sirtuance); }
-                finally
-                {
-                    Bul<Panel>(pencere, "icerik_panel").Controls.Clear();
-                    pencere.Close();
-                }
+                eylem(yeni_pc_kart.sirtuance);
             });
         }
 
