@@ -3,9 +3,11 @@
 # (labels) and Form_Yazici (forms), each sending its jobs with the socket backend to a stand-in
 # printer device (yazici.py) that writes every job into /tmp/alrovel-printers/<queue>/.
 cd "$(dirname "$0")"
-if ! lpstat -r >/dev/null 2>&1; then
+# lpstat -r answers 0 either way: its text tells whether the scheduler runs.
+calisiyor() { LC_ALL=C lpstat -r 2>/dev/null | grep -q 'scheduler is running'; }
+if ! calisiyor; then
     cupsd || exit 1
-    for i in $(seq 100); do lpstat -r >/dev/null 2>&1 && break; sleep 0.2; done
+    for i in $(seq 100); do calisiyor && break; sleep 0.2; done
 fi
 for kuyruk in Barkod_Yazici:9101 Form_Yazici:9102; do
     ad=${kuyruk%:*} port=${kuyruk#*:}
