@@ -21,6 +21,11 @@ namespace AlroVel
         /// </summary>
         private const int EM_SETCUEBANNER = 0x1501;
 
+        /// <summary>
+        /// CB_SETCUEBANNER is the same hint for a combo box, sent to the combo's own handle.
+        /// </summary>
+        private const int CB_SETCUEBANNER = 0x1703;
+
         public yeni_pc_kart()
         {
             InitializeComponent();
@@ -245,10 +250,9 @@ namespace AlroVel
             // --- CUEBANNER TANIMLAMALARI ---
             SendMessage(txtAnamrk.Handle, EM_SETCUEBANNER, 1, "Anakart Marka Bilgisi Giriniz");
             SendMessage(txtAnamdl.Handle, EM_SETCUEBANNER, 1, "Anakart Model Bilgisi Giriniz");
-            // cmbMouse and cmbKlavye are ComboBoxes. SendMessage goes to the combo's own handle
-            // and not to its inner edit box, so the hint may not appear on them.
-            SendMessage(cmbMouse.Handle, EM_SETCUEBANNER, 1, "Mouse bilgisi giriniz");
-            SendMessage(cmbKlavye.Handle, EM_SETCUEBANNER, 1, "Klavye Bilgisi Giriniz");
+            // cmbMouse and cmbKlavye are ComboBoxes, so they take the combo box's own message.
+            SendMessage(cmbMouse.Handle, CB_SETCUEBANNER, 0, "Mouse bilgisi giriniz");
+            SendMessage(cmbKlavye.Handle, CB_SETCUEBANNER, 0, "Klavye Bilgisi Giriniz");
             SendMessage(txtMonitor_demirbasno.Handle, EM_SETCUEBANNER, 1, "Monitör Demirbaş No Giriniz");
             SendMessage(txtMonitor_serino.Handle, EM_SETCUEBANNER, 1, "Monitör Seri No Giriniz");
             SendMessage(txt2Monitor_demirbasno.Handle, EM_SETCUEBANNER, 1, "Monitör Demirbaş No Giriniz");

@@ -317,146 +317,160 @@ namespace AlroVel
                 // Each insert opens and closes the shared connection around its own statement. The
                 // shared command's parameters are cleared first, so names left over from the
                 // previous insert cannot collide.
-                baglanti.Open();
-                kayit.Connection = baglanti;
-                kayit.Parameters.Clear();
-                // The MAC column receives the value of masktxtIp_adrs, and the IP column receives
-                // the value of txt_ip_adresi.
-                kayit.CommandText = "Insert Into PRIVIVIK_PC_AnaTablo_TordaTro(PRIVIVIK_id,pc_tur,kullanici,bulundugu_yer,bilgisayar_adi,mac_adresi,ip_adresi,demir_bas_no,alinis_tarihi,garanti_durumu,g_baslangic_tarihi,g_bitir_tarihi,ekleyen_kullanici,lokasyon_bilgileri,donanim_bilgileri,yazilim_bilgileri,ek_donanim_bilgileri,aciklama) Values (@PRIVIVIK_id,@pc_tur,@kullanici,@bulundugu_yer,@bilgisayar_adi,@mac_adresi,@ip_adresi,@demir_bas_no,@alinis_tarihi,@garanti_durumu,@g_baslangic_tarihi,@g_bitir_tarihi,@ekleyen_kullanici,@lokasyon_bilgileri,@donanim_bilgileri,@yazilim_bilgileri,@ek_donanim_bilgileri,@aciklama)";
-                kayit.Parameters.AddWithValue("@PRIVIVIK_id", bimno);
-                kayit.Parameters.AddWithValue("@pc_tur", cmbturu2);
-                kayit.Parameters.AddWithValue("@kullanici", txtKullanici2);
-                kayit.Parameters.AddWithValue("@bulundugu_yer", txtBulundugu_yer2);
-                kayit.Parameters.AddWithValue("@bilgisayar_adi", txtBilgisayar_adi2);
-                kayit.Parameters.AddWithValue("@mac_adresi", masktxtIp_adrs2);
-                kayit.Parameters.AddWithValue("@ip_adresi", txt_ip_adresi2);
-                kayit.Parameters.AddWithValue("@demir_bas_no", txtDemirbas2);
-                kayit.Parameters.AddWithValue("@alinis_tarihi", alinis_tarihi);
-                kayit.Parameters.AddWithValue("@garanti_durumu", garanti_durumu);
-                kayit.Parameters.AddWithValue("@g_baslangic_tarihi", g_baslangic_tarihi);
-                kayit.Parameters.AddWithValue("@g_bitir_tarihi", g_bitir_tarihi);
-                // The main table stores the fixed name "Tordatro" as the adder. The location
-                // history row below stores the e_id setting instead.
-                kayit.Parameters.AddWithValue("@ekleyen_kullanici", ekleyen_kullanici);
-                kayit.Parameters.AddWithValue("@lokasyon_bilgileri", lokasyon_info.ToString());
-                kayit.Parameters.AddWithValue("@donanim_bilgileri", donanim_info.ToString());
-                kayit.Parameters.AddWithValue("@yazilim_bilgileri", yazilim_info.ToString());
-                kayit.Parameters.AddWithValue("@ek_donanim_bilgileri", ek_donanim_info.ToString());
-                kayit.Parameters.AddWithValue("@aciklama", txtAciklama2);
-                kayit.ExecuteNonQuery();
-                kontrol = true;
-                baglanti.Close();
+                try
+                {
+                    baglanti.Open();
+                    kayit.Connection = baglanti;
+                    kayit.Parameters.Clear();
+                    // The MAC column receives the value of masktxtIp_adrs, and the IP column receives
+                    // the value of txt_ip_adresi.
+                    kayit.CommandText = "Insert Into PRIVIVIK_PC_AnaTablo_TordaTro(PRIVIVIK_id,pc_tur,kullanici,bulundugu_yer,bilgisayar_adi,mac_adresi,ip_adresi,demir_bas_no,alinis_tarihi,garanti_durumu,g_baslangic_tarihi,g_bitir_tarihi,ekleyen_kullanici,lokasyon_bilgileri,donanim_bilgileri,yazilim_bilgileri,ek_donanim_bilgileri,aciklama) Values (@PRIVIVIK_id,@pc_tur,@kullanici,@bulundugu_yer,@bilgisayar_adi,@mac_adresi,@ip_adresi,@demir_bas_no,@alinis_tarihi,@garanti_durumu,@g_baslangic_tarihi,@g_bitir_tarihi,@ekleyen_kullanici,@lokasyon_bilgileri,@donanim_bilgileri,@yazilim_bilgileri,@ek_donanim_bilgileri,@aciklama)";
+                    kayit.Parameters.AddWithValue("@PRIVIVIK_id", bimno);
+                    kayit.Parameters.AddWithValue("@pc_tur", cmbturu2);
+                    kayit.Parameters.AddWithValue("@kullanici", txtKullanici2);
+                    kayit.Parameters.AddWithValue("@bulundugu_yer", txtBulundugu_yer2);
+                    kayit.Parameters.AddWithValue("@bilgisayar_adi", txtBilgisayar_adi2);
+                    kayit.Parameters.AddWithValue("@mac_adresi", masktxtIp_adrs2);
+                    kayit.Parameters.AddWithValue("@ip_adresi", txt_ip_adresi2);
+                    kayit.Parameters.AddWithValue("@demir_bas_no", txtDemirbas2);
+                    kayit.Parameters.AddWithValue("@alinis_tarihi", alinis_tarihi);
+                    kayit.Parameters.AddWithValue("@garanti_durumu", garanti_durumu);
+                    kayit.Parameters.AddWithValue("@g_baslangic_tarihi", g_baslangic_tarihi);
+                    kayit.Parameters.AddWithValue("@g_bitir_tarihi", g_bitir_tarihi);
+                    // The main table stores the fixed name "Tordatro" as the adder. The location
+                    // history row below stores the e_id setting instead.
+                    kayit.Parameters.AddWithValue("@ekleyen_kullanici", ekleyen_kullanici);
+                    kayit.Parameters.AddWithValue("@lokasyon_bilgileri", lokasyon_info.ToString());
+                    kayit.Parameters.AddWithValue("@donanim_bilgileri", donanim_info.ToString());
+                    kayit.Parameters.AddWithValue("@yazilim_bilgileri", yazilim_info.ToString());
+                    kayit.Parameters.AddWithValue("@ek_donanim_bilgileri", ek_donanim_info.ToString());
+                    kayit.Parameters.AddWithValue("@aciklama", txtAciklama2);
+                    kayit.ExecuteNonQuery();
+                    kontrol = true;
+                    baglanti.Close();
 
                 
-                baglanti.Open();
-                kayit.Connection = baglanti;
-                kayit.Parameters.Clear();
-                kayit.CommandText = "Insert Into PRIVIVIK_Lokasyon_TordaTro(PRIVIVIK_id,bina,blok,kat) Values (@PRIVIVIK_id,@bina,@blok,@kat)";
-                kayit.Parameters.AddWithValue("@PRIVIVIK_id", bimno);
-                kayit.Parameters.AddWithValue("@bina", bina_lkst);
-                kayit.Parameters.AddWithValue("@blok", blok_lks);
-                kayit.Parameters.AddWithValue("@kat", kat_lks);
-                kayit.ExecuteNonQuery();
-                kontrol = true;
-                baglanti.Close();
+                    baglanti.Open();
+                    kayit.Connection = baglanti;
+                    kayit.Parameters.Clear();
+                    kayit.CommandText = "Insert Into PRIVIVIK_Lokasyon_TordaTro(PRIVIVIK_id,bina,blok,kat) Values (@PRIVIVIK_id,@bina,@blok,@kat)";
+                    kayit.Parameters.AddWithValue("@PRIVIVIK_id", bimno);
+                    kayit.Parameters.AddWithValue("@bina", bina_lkst);
+                    kayit.Parameters.AddWithValue("@blok", blok_lks);
+                    kayit.Parameters.AddWithValue("@kat", kat_lks);
+                    kayit.ExecuteNonQuery();
+                    kontrol = true;
+                    baglanti.Close();
 
-                baglanti.Open();
-                kayit.Connection = baglanti;
-                kayit.Parameters.Clear();
-                // The description is a fixed literal in the SQL. Only the id, the combined
-                // location and the adder are passed as parameters.
-                kayit.CommandText = "Insert Into PRIVIVIK_Lokasyon_Gecmis(PRIVIVIK_id,Yeni_lokasyon,aciklama,ekleyen) Values (@PRIVIVIK_id,@Yeni_lokasyon,'Yazici Eklenirken Gelen',@ekleyen)";
-                kayit.Parameters.AddWithValue("@PRIVIVIK_id", bimno);
-                // The three levels are joined in building - block - floor order, for example "A
-                // Bina - B2 - 3". Unpicked levels appear as "Seçilmedi".
-                kayit.Parameters.AddWithValue("@Yeni_lokasyon", bina_lkst + " - " + blok_lks + " - " + kat_lks);
-                kayit.Parameters.AddWithValue("@ekleyen", AlroVel.Properties.Settings.Default.e_id);
-                kayit.ExecuteNonQuery();
-                kontrol = true;
-                baglanti.Close();
+                    baglanti.Open();
+                    kayit.Connection = baglanti;
+                    kayit.Parameters.Clear();
+                    // The description is a fixed literal in the SQL. Only the id, the combined
+                    // location and the adder are passed as parameters.
+                    kayit.CommandText = "Insert Into PRIVIVIK_Lokasyon_Gecmis(PRIVIVIK_id,Yeni_lokasyon,aciklama,ekleyen) Values (@PRIVIVIK_id,@Yeni_lokasyon,'Yazici Eklenirken Gelen',@ekleyen)";
+                    kayit.Parameters.AddWithValue("@PRIVIVIK_id", bimno);
+                    // The three levels are joined in building - block - floor order, for example "A
+                    // Bina - B2 - 3". Unpicked levels appear as "Seçilmedi".
+                    kayit.Parameters.AddWithValue("@Yeni_lokasyon", bina_lkst + " - " + blok_lks + " - " + kat_lks);
+                    kayit.Parameters.AddWithValue("@ekleyen", AlroVel.Properties.Settings.Default.e_id);
+                    kayit.ExecuteNonQuery();
+                    kontrol = true;
+                    baglanti.Close();
 
-                baglanti.Open();
-                kayit.Connection = baglanti;
-                kayit.Parameters.Clear();
-                // The parameters @1 to @25 are matched by position to the column list. Adding or
-                // moving a column means renumbering both the column list and the AddWithValue
-                // calls.
-                kayit.CommandText = "Insert Into PRIVIVIK_Donanim_TordaTro(PRIVIVIK_id,kasa_model,kasa_seri_no,ekart_model,e_kart_hiz,anakart_model,klavye,fare,islemci_model,islemci_hiz,ram_model,ram_hiz,hdd_model_tip,hdd_boyut,monitor_model_tip_boyut,monitor_seri_no,monitor_demirbas,monitor2,monitor_model_tip_boyut2,monitor_seri_no2,monitor_demirbas2,monitor3,monitor_model_tip_boyut3,monitor_seri_no3,monitor_demirbas3) Values (@1,@2,@3,@4,@5,@6,@7,@8,@9,@10,@11,@12,@13,@14,@15, @16,@17,@18,@19,@20,@21,@22,@23,@24,@25)";
+                    baglanti.Open();
+                    kayit.Connection = baglanti;
+                    kayit.Parameters.Clear();
+                    // The parameters @1 to @25 are matched by position to the column list. Adding or
+                    // moving a column means renumbering both the column list and the AddWithValue
+                    // calls.
+                    kayit.CommandText = "Insert Into PRIVIVIK_Donanim_TordaTro(PRIVIVIK_id,kasa_model,kasa_seri_no,ekart_model,e_kart_hiz,anakart_model,klavye,fare,islemci_model,islemci_hiz,ram_model,ram_hiz,hdd_model_tip,hdd_boyut,monitor_model_tip_boyut,monitor_seri_no,monitor_demirbas,monitor2,monitor_model_tip_boyut2,monitor_seri_no2,monitor_demirbas2,monitor3,monitor_model_tip_boyut3,monitor_seri_no3,monitor_demirbas3) Values (@1,@2,@3,@4,@5,@6,@7,@8,@9,@10,@11,@12,@13,@14,@15, @16,@17,@18,@19,@20,@21,@22,@23,@24,@25)";
 
-                kayit.Parameters.AddWithValue("@1", bimno);
-                kayit.Parameters.AddWithValue("@2", kasa_model);
-                kayit.Parameters.AddWithValue("@3", kasa_serno);
-                kayit.Parameters.AddWithValue("@4", ekran_kart_model);
-                kayit.Parameters.AddWithValue("@5", ekran_kart_hiz);
-                kayit.Parameters.AddWithValue("@6", anakart_model);
-                kayit.Parameters.AddWithValue("@7", klavye);
-                kayit.Parameters.AddWithValue("@8", fare);
-                kayit.Parameters.AddWithValue("@9", islemci_model);
-                kayit.Parameters.AddWithValue("@10", islemci_hiz);
-                kayit.Parameters.AddWithValue("@11", ram_model);
-                kayit.Parameters.AddWithValue("@12", ram_hiz);
-                kayit.Parameters.AddWithValue("@13", hdd_model_tip);
-                kayit.Parameters.AddWithValue("@14", hdd_boyut);
-                kayit.Parameters.AddWithValue("@15", monitor_model_tip_boyut);
-                kayit.Parameters.AddWithValue("@16", monitor_serino);
-                kayit.Parameters.AddWithValue("@17", monitor_demirbas);
-                kayit.Parameters.AddWithValue("@18", monitor2);
-                kayit.Parameters.AddWithValue("@19", monitor_model_tip_boyut2);
-                kayit.Parameters.AddWithValue("@20", monitor_serino2);
-                kayit.Parameters.AddWithValue("@21", monitor_demirbas2);
-                kayit.Parameters.AddWithValue("@22", monitor3);
-                kayit.Parameters.AddWithValue("@23", monitor_model_tip_boyut3);
-                kayit.Parameters.AddWithValue("@24", monitor_serino3);
-                kayit.Parameters.AddWithValue("@25", monitor_demirbas3);
-                kayit.ExecuteNonQuery();
-                kontrol = true;
-                baglanti.Close();
+                    kayit.Parameters.AddWithValue("@1", bimno);
+                    kayit.Parameters.AddWithValue("@2", kasa_model);
+                    kayit.Parameters.AddWithValue("@3", kasa_serno);
+                    kayit.Parameters.AddWithValue("@4", ekran_kart_model);
+                    kayit.Parameters.AddWithValue("@5", ekran_kart_hiz);
+                    kayit.Parameters.AddWithValue("@6", anakart_model);
+                    kayit.Parameters.AddWithValue("@7", klavye);
+                    kayit.Parameters.AddWithValue("@8", fare);
+                    kayit.Parameters.AddWithValue("@9", islemci_model);
+                    kayit.Parameters.AddWithValue("@10", islemci_hiz);
+                    kayit.Parameters.AddWithValue("@11", ram_model);
+                    kayit.Parameters.AddWithValue("@12", ram_hiz);
+                    kayit.Parameters.AddWithValue("@13", hdd_model_tip);
+                    kayit.Parameters.AddWithValue("@14", hdd_boyut);
+                    kayit.Parameters.AddWithValue("@15", monitor_model_tip_boyut);
+                    kayit.Parameters.AddWithValue("@16", monitor_serino);
+                    kayit.Parameters.AddWithValue("@17", monitor_demirbas);
+                    kayit.Parameters.AddWithValue("@18", monitor2);
+                    kayit.Parameters.AddWithValue("@19", monitor_model_tip_boyut2);
+                    kayit.Parameters.AddWithValue("@20", monitor_serino2);
+                    kayit.Parameters.AddWithValue("@21", monitor_demirbas2);
+                    kayit.Parameters.AddWithValue("@22", monitor3);
+                    kayit.Parameters.AddWithValue("@23", monitor_model_tip_boyut3);
+                    kayit.Parameters.AddWithValue("@24", monitor_serino3);
+                    kayit.Parameters.AddWithValue("@25", monitor_demirbas3);
+                    kayit.ExecuteNonQuery();
+                    kontrol = true;
+                    baglanti.Close();
 
 
-                baglanti.Open();
-                kayit.Connection = baglanti;
-                kayit.Parameters.Clear();
-                kayit.CommandText = "Insert Into PRIVIVIK_Yazilim_TordaTro(PRIVIVIK_id,kullanilan_isletim_sistemi,lisans_durumu,lisans_isletim_sistemi,lisans_no,ek_yazilimlar_1,ek_yazilimlar_2,ek_yazilimlar_3,ek_yazilimlar_4,ek_yazilimlar_5) Values (@PRIVIVIK_id,@isletim,@lisans,@lisans_isletim,@lisans_no,@ek1,@ek2,@ek3,@ek4,@ek5)";
-                kayit.Parameters.AddWithValue("@PRIVIVIK_id", bimno);
-                kayit.Parameters.AddWithValue("@isletim", isletim_sistemi);
-                kayit.Parameters.AddWithValue("@lisans", lisans);
-                kayit.Parameters.AddWithValue("@lisans_isletim", lisans_isletim);
-                kayit.Parameters.AddWithValue("@lisans_no", lisansno);
-                kayit.Parameters.AddWithValue("@ek1", ek1);
-                kayit.Parameters.AddWithValue("@ek2", ek2);
-                kayit.Parameters.AddWithValue("@ek3", ek3);
-                kayit.Parameters.AddWithValue("@ek4", ek4);
-                kayit.Parameters.AddWithValue("@ek5", ek5);
-                kayit.ExecuteNonQuery();
-                kontrol = true;
-                baglanti.Close();
+                    baglanti.Open();
+                    kayit.Connection = baglanti;
+                    kayit.Parameters.Clear();
+                    kayit.CommandText = "Insert Into PRIVIVIK_Yazilim_TordaTro(PRIVIVIK_id,kullanilan_isletim_sistemi,lisans_durumu,lisans_isletim_sistemi,lisans_no,ek_yazilimlar_1,ek_yazilimlar_2,ek_yazilimlar_3,ek_yazilimlar_4,ek_yazilimlar_5) Values (@PRIVIVIK_id,@isletim,@lisans,@lisans_isletim,@lisans_no,@ek1,@ek2,@ek3,@ek4,@ek5)";
+                    kayit.Parameters.AddWithValue("@PRIVIVIK_id", bimno);
+                    kayit.Parameters.AddWithValue("@isletim", isletim_sistemi);
+                    kayit.Parameters.AddWithValue("@lisans", lisans);
+                    kayit.Parameters.AddWithValue("@lisans_isletim", lisans_isletim);
+                    kayit.Parameters.AddWithValue("@lisans_no", lisansno);
+                    kayit.Parameters.AddWithValue("@ek1", ek1);
+                    kayit.Parameters.AddWithValue("@ek2", ek2);
+                    kayit.Parameters.AddWithValue("@ek3", ek3);
+                    kayit.Parameters.AddWithValue("@ek4", ek4);
+                    kayit.Parameters.AddWithValue("@ek5", ek5);
+                    kayit.ExecuteNonQuery();
+                    kontrol = true;
+                    baglanti.Close();
 
-                baglanti.Open();
-                kayit.Connection = baglanti;
-                kayit.Parameters.Clear();
-                kayit.CommandText = "Insert Into PRIVIVIK_Ek_Donanim_TordaTro(PRIVIVIK_id,donanim1,donanim1_demirbas,donanim1_serino,donanim2,donanim2_demirbas,donanim2_serino,donanim3,donanim3_demirbas,donanim3_serino,ek_donanim1,ek_donanim2,ek_donanim3,ek_donanim4,ek_donanim5) Values (@PRIVIVIK_id,@donanim1,@donanim1_demirbas,@donanim1_serino,@donanim2,@donanim2_demirbas,@donanim2_serino,@donanim3,@donanim3_demirbas,@donanim3_serino,@ek_donanim1,@ek_donanim2,@ek_donanim3,@ek_donanim4,@ek_donanim5)";
-                kayit.Parameters.AddWithValue("@PRIVIVIK_id", bimno);
-                kayit.Parameters.AddWithValue("@donanim1", donanim1);
-                kayit.Parameters.AddWithValue("@donanim1_demirbas", donanim1_demirbas);
-                kayit.Parameters.AddWithValue("@donanim1_serino", donanim1_serino);
-                kayit.Parameters.AddWithValue("@donanim2", donanim2);
-                kayit.Parameters.AddWithValue("@donanim2_demirbas", donanim2_demirbas);
-                kayit.Parameters.AddWithValue("@donanim2_serino", donanim2_serino);
-                kayit.Parameters.AddWithValue("@donanim3", donanim3);
-                kayit.Parameters.AddWithValue("@donanim3_demirbas", donanim3_demirbas);
-                kayit.Parameters.AddWithValue("@donanim3_serino", donanim3_serino);
-                kayit.Parameters.AddWithValue("@ek_donanim1", ek_donanim1);
-                kayit.Parameters.AddWithValue("@ek_donanim2", ek_donanim2);
-                kayit.Parameters.AddWithValue("@ek_donanim3", ek_donanim3);
-                kayit.Parameters.AddWithValue("@ek_donanim4", ek_donanim4);
-                kayit.Parameters.AddWithValue("@ek_donanim5", ek_donanim5);
-                kayit.ExecuteNonQuery();
-                // The success message is shown only after the last insert has run, so it appears
-                // only when all six statements returned.
-                MessageBox.Show("Kaydınız Başarı ile Tamamlanmıştır.");
-                kontrol = true;
+                    baglanti.Open();
+                    kayit.Connection = baglanti;
+                    kayit.Parameters.Clear();
+                    kayit.CommandText = "Insert Into PRIVIVIK_Ek_Donanim_TordaTro(PRIVIVIK_id,donanim1,donanim1_demirbas,donanim1_serino,donanim2,donanim2_demirbas,donanim2_serino,donanim3,donanim3_demirbas,donanim3_serino,ek_donanim1,ek_donanim2,ek_donanim3,ek_donanim4,ek_donanim5) Values (@PRIVIVIK_id,@donanim1,@donanim1_demirbas,@donanim1_serino,@donanim2,@donanim2_demirbas,@donanim2_serino,@donanim3,@donanim3_demirbas,@donanim3_serino,@ek_donanim1,@ek_donanim2,@ek_donanim3,@ek_donanim4,@ek_donanim5)";
+                    kayit.Parameters.AddWithValue("@PRIVIVIK_id", bimno);
+                    kayit.Parameters.AddWithValue("@donanim1", donanim1);
+                    kayit.Parameters.AddWithValue("@donanim1_demirbas", donanim1_demirbas);
+                    kayit.Parameters.AddWithValue("@donanim1_serino", donanim1_serino);
+                    kayit.Parameters.AddWithValue("@donanim2", donanim2);
+                    kayit.Parameters.AddWithValue("@donanim2_demirbas", donanim2_demirbas);
+                    kayit.Parameters.AddWithValue("@donanim2_serino", donanim2_serino);
+                    kayit.Parameters.AddWithValue("@donanim3", donanim3);
+                    kayit.Parameters.AddWithValue("@donanim3_demirbas", donanim3_demirbas);
+                    kayit.Parameters.AddWithValue("@donanim3_serino", donanim3_serino);
+                    kayit.Parameters.AddWithValue("@ek_donanim1", ek_donanim1);
+                    kayit.Parameters.AddWithValue("@ek_donanim2", ek_donanim2);
+                    kayit.Parameters.AddWithValue("@ek_donanim3", ek_donanim3);
+                    kayit.Parameters.AddWithValue("@ek_donanim4", ek_donanim4);
+                    kayit.Parameters.AddWithValue("@ek_donanim5", ek_donanim5);
+                    kayit.ExecuteNonQuery();
+                    // The success message is shown only after the last insert has run, so it appears
+                    // only when all six statements returned.
+                    MessageBox.Show("Kaydınız Başarı ile Tamamlanmıştır.");
+                    kontrol = true;
 
-                baglanti.Close();
+                    baglanti.Close();
+                }
+                catch
+                {
+                    // A failed insert leaves the connection open and the rows written before it behind;
+                    // both are undone, so no part record stays and the next save can open the connection.
+                    baglanti.Close();
+                    foreach (string tablo in new[] { "PRIVIVIK_PC_AnaTablo_TordaTro", "PRIVIVIK_Lokasyon_TordaTro", "PRIVIVIK_Lokasyon_Gecmis", "PRIVIVIK_Donanim_TordaTro", "PRIVIVIK_Yazilim_TordaTro", "PRIVIVIK_Ek_Donanim_TordaTro" })
+                    {
+                        tordatro.Kaydi_sil(tablo, bimno.ToString());
+                    }
+                    throw;
+                }
             }
 
         }
@@ -524,6 +538,9 @@ namespace AlroVel
             // Single quotes are doubled so that a building name containing an apostrophe stays
             // inside the SQL literal.
             lstboxBlok.DataSource = tordatro.Liste_data_Cek_Tordatro("Blok where IdBina=(select IdBina from Bina where BinaAdi='" + lstboxBina.SelectedItem.ToString().Replace("'", "''") + "')", "BlokAd");
+            // Mono raises no SelectedIndexChanged when the new block list is empty, so the floor
+            // list is refreshed here by the block handler.
+            lstboxBlok_SelectedIndexChanged(null, null);
         }
         private void lstboxKat_SelectedIndexChanged(object sender, EventArgs e) 
         {
@@ -532,7 +549,14 @@ namespace AlroVel
         {
             // The block is looked up by name inside the selected building, so the block name alone
             // does not decide which floor list is loaded.
-            lstboxKat.DataSource = tordatro.Liste_data_Cek_Tordatro("Kat where IdBlok=(select IdBlok from Blok where BlokAd='" + lstboxBlok.SelectedItem.ToString().Replace("'", "''") + "' and IdBina=(select IdBina from Bina where BinaAdi='" + lstboxBina.SelectedItem.ToString().Replace("'", "''") + "'))", "KatNo");
+            if (lstboxBlok.SelectedItem != null)
+            {
+                lstboxKat.DataSource = tordatro.Liste_data_Cek_Tordatro("Kat where IdBlok=(select IdBlok from Blok where BlokAd='" + lstboxBlok.SelectedItem.ToString().Replace("'", "''") + "' and IdBina=(select IdBina from Bina where BinaAdi='" + lstboxBina.SelectedItem.ToString().Replace("'", "''") + "'))", "KatNo");
+            }
+            else
+            {
+                lstboxKat.DataSource = null;
+            }
         }
         private void cmbturu_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -366,6 +366,7 @@ class Session(Stream s)
         if ((x = Regex.Match(m, @"no such table: (?:\w+\.)?(.+)")).Success) return new(208, $"Invalid object name '{x.Groups[1]}'.");
         if ((x = Regex.Match(m, @"(?:no such column: |has no column named )(.+)")).Success) return new(207, $"Invalid column name '{x.Groups[1]}'.");
         if ((x = Regex.Match(m, @"table (\S+) already exists")).Success) return new(2714, $"There is already an object named '{x.Groups[1].Value.Trim('"')}' in the database.");
+        if (m.StartsWith("CHECK constraint failed: length(")) return new(8152, "String or binary data would be truncated.");
         if ((x = Regex.Match(m, "near \"(.*)\": syntax error")).Success) return new(102, $"Incorrect syntax near '{x.Groups[1]}'.");
         return new(50000, m);
     }
@@ -466,10 +467,12 @@ static class Sql
             else if (l == "n" && i + 1 < t.Count && t[i + 1][0] == '\'') { } // N'...'
             else if (table && TextTypes.Contains(l) && k >= 0 && o[k] != "(" && o[k] != ",")
             {
-                // text columns compare without case, as under SQL Server's default collation
+                // text columns compare without case, as under SQL Server's default collation, and refuse a longer value than
+                // their length, as SQL Server does (error 8152)
                 o.Add(t[i]);
-                if (Low(t, n) == "(") i = Close(t, n);
-                o.Add(" COLLATE NOCASE ");
+                string len = "";
+                if (Low(t, n) == "(") { i = Close(t, n); len = string.Concat(t.Skip(n + 1).Take(i - n - 1)).Trim(); }
+                o.Add(" COLLATE NOCASE " + (int.TryParse(len, out int max) ? $"CHECK(length({o[k]}) <= {max}) " : ""));
             }
             else o.Add(t[i]);
         }

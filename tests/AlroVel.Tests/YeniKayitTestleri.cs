@@ -147,9 +147,41 @@ namespace AlroVel.Tests
         }
 
         [Fact]
+        public void Yarida_kalan_kayit_geri_alinir_ve_sonraki_kayit_yazilir()
+        {
+            string bina = Konum(1, "A"), ad = Ad(), uzun = new string('9', 126); // longer than donanim1_serino
+            Exception hata = null;
+            string Sayilar() => string.Join("|", new[] { "PRIVIVIK_PC_AnaTablo_TordaTro where kullanici=@p0", "PRIVIVIK_Lokasyon_TordaTro where bina=@p1",
+                "PRIVIVIK_Lokasyon_Gecmis where Yeni_lokasyon=@p2", "PRIVIVIK_Donanim_TordaTro where kasa_seri_no=@p0",
+                "PRIVIVIK_Yazilim_TordaTro where lisans_no=@p0", "PRIVIVIK_Ek_Donanim_TordaTro where donanim1_demirbas=@p0" }
+                .Select(t => Id("select count(*) from " + t, ad, bina, bina + " - A - A-1")));
+
+            var mesajlar = Ekran(k =>
+            {
+                Sec(k, "lstboxBina", bina, "lstboxBlok", "A", "lstboxKat", "A-1", "cmbturu", "Bilgisayar");
+                Yaz(k, "txtKullanici", ad);
+                Git(k, "donanim_bilgileri_ilerle", 25);
+                Yaz(k, "txtKasa_serino", ad);
+                Git(k, "bunifuThinButton23", 50);
+                Yaz(k, "txtlisans", ad);
+                Git(k, "bunifuThinButton24", 75);
+                Isaretle(k, "checkDiger_donanim1");
+                Yaz(k, "txtDiger_Demirbas1", ad, "txtDiger_Serino1", uzun);
+                hata = Record.Exception(() => Tikla(k, "bunifuThinButton26"));
+                Assert.Equal("0|0|0|0|0|0", Sayilar());
+                Yaz(k, "txtDiger_Serino1", "DS-8");
+                Tikla(k, "bunifuThinButton26");
+            });
+
+            Assert.Equal(8152, Assert.IsType<System.Data.SqlClient.SqlException>(hata).Number);
+            Assert.Equal(new[] { Basarili }, mesajlar);
+            Assert.Equal("1|1|1|1|1|1", Sayilar());
+        }
+
+        [Fact]
         public void Konum_tur_islemci_ve_diger_donanim_listeleri_zincirlenir()
         {
-            string bina = Konum(2, "A", "B"), tur = Ad();
+            string bina = Konum(2, "A", "B"), blokYok = Konum(0), tur = Ad();
             int idTur = Tur(tur);
             string m1 = Marka(idTur, "X1", "X2"), m2 = Marka(idTur, "Y1");
 
@@ -160,6 +192,9 @@ namespace AlroVel.Tests
                 Assert.Equal("A-1|A-2", Liste(k, "lstboxKat"));
                 Sec(k, "lstboxBlok", "B");
                 Assert.Equal("B-1|B-2", Liste(k, "lstboxKat"));
+                Sec(k, "lstboxBina", blokYok);
+                Assert.Empty(Bul<ListBox>(k, "lstboxBlok").Items);
+                Assert.Empty(Bul<ListBox>(k, "lstboxKat").Items);
 
                 Sec(k, "cmbturu", tur);
                 Assert.Equal(m1 + "|" + m2, Liste(k, "lstboxKasa_marka"));
