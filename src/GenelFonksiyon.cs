@@ -188,7 +188,7 @@ namespace AlroVel
         #region BarKod Fonksiyonlar
         /// <summary>
         /// Copies the whole stream to unmanaged memory and sends it unchanged to the printer; the
-        /// stream is read from its current position.
+        /// stream is read from its first byte, wherever its position was left.
         /// </summary>
         public static bool SendDocToPrinter(string szPrinterName, MemoryStream ms)
         {
@@ -201,6 +201,7 @@ namespace AlroVel
             // Convert.ToInt32 throws OverflowException for streams over 2 GB.
             int nLength = Convert.ToInt32(ms.Length);
             // Read the contents of the memory stream into the array
+            ms.Position = 0;
             array = suan.ReadBytes(nLength);
             // Allocate some unmanaged memory for those bytes
             unmanagedBytes = Marshal.AllocCoTaskMem(nLength);
@@ -232,14 +233,13 @@ namespace AlroVel
             // the string to ANSI text.
             pBytes = Marshal.StringToCoTaskMemAnsi(szString);
             // Send the converted ANSI string to the printer.
-            RawPrinterHelper.SendBytesToPrinter(szPrinterName, pBytes, nLength);
+            bool success = RawPrinterHelper.SendBytesToPrinter(szPrinterName, pBytes, nLength);
             // Memory from StringToCoTaskMemAnsi must be released with FreeCoTaskMem, not
             // FreeHGlobal.
             Marshal.FreeCoTaskMem(pBytes);
 
 
-            // Always true; the result of SendBytesToPrinter is not passed on.
-            return true;
+            return success;
         }
 
         #endregion

@@ -13,20 +13,17 @@ namespace AlroVel
 
         /// <summary>
         /// Renders the loaded report to PDF and writes it to savePath, replacing any file already
-        /// there. Any error is swallowed, so callers get no sign that the file was not written.
+        /// there. An error reaches the caller, so no form is opened or printed from a file that
+        /// was not written.
         /// </summary>
         public static void SavePDF(ReportViewer viewer, string savePath)
         {
-            try
-            {
-                byte[] bytes = viewer.LocalReport.Render("PDF", "");
+            byte[] bytes = viewer.LocalReport.Render("PDF", "");
 
-                using (var fileStream = new System.IO.FileStream(savePath, System.IO.FileMode.Create))
-                {
-                    fileStream.Write(bytes, 0, bytes.Length);
-                }
+            using (var fileStream = new System.IO.FileStream(savePath, System.IO.FileMode.Create))
+            {
+                fileStream.Write(bytes, 0, bytes.Length);
             }
-            catch { }
         }
         /// <summary>
         /// Builds a table with one column per public property of T, taking the underlying type for
@@ -90,10 +87,9 @@ namespace AlroVel
             string path2 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"Ornek Kurum - Ralrevo\PRIVIVIK Form");
             string filePath = path2 + yuvarlak;
             RalrevoRaporClass.SavePDF(reportViewer1, filePath);
+            reportViewer1.Dispose();
             if (PDF == true)
             {
-                // The PDF is opened even when SavePDF failed silently, so a missing file surfaces
-                // only here.
                 Process.Start(filePath);
             }
             if (yazdir == true)
@@ -130,6 +126,7 @@ namespace AlroVel
             string path2 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"Ornek Kurum - Ralrevo\PRIVIVIK Form");
             string filePath = path2 + yuvarlak;
             RalrevoRaporClass.SavePDF(reportViewer1, filePath);
+            reportViewer1.Dispose();
             if (PDF == true)
             {
                 Process.Start(filePath);
@@ -145,12 +142,13 @@ namespace AlroVel
         /// </summary>
         public static void RalrevoYazdirmaV01(string yazici_ismi, string pdf_yolu, int kopya__sayisi = 1)
         {
-            Spire.Pdf.PdfDocument ralrevo = new Spire.Pdf.PdfDocument();
-            ralrevo.LoadFromFile(pdf_yolu);
-            ralrevo.PrintSettings.PrinterName = yazici_ismi;
-            ralrevo.PrintSettings.Copies = Convert.ToInt16(kopya__sayisi);
-            ralrevo.Print();
-            ralrevo.Dispose();
+            using (Spire.Pdf.PdfDocument ralrevo = new Spire.Pdf.PdfDocument())
+            {
+                ralrevo.LoadFromFile(pdf_yolu);
+                ralrevo.PrintSettings.PrinterName = yazici_ismi;
+                ralrevo.PrintSettings.Copies = Convert.ToInt16(kopya__sayisi);
+                ralrevo.Print();
+            }
         }
     }
 }

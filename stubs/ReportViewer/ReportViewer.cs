@@ -16,7 +16,7 @@ namespace Microsoft.Reporting.WinForms
 {
     public enum ProcessingMode { Local, Remote }
 
-    public class ReportViewer
+    public class ReportViewer : System.ComponentModel.Component
     {
         public ProcessingMode ProcessingMode { get; set; }
         public LocalReport LocalReport { get; } = new LocalReport();

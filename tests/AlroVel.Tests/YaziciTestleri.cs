@@ -104,6 +104,13 @@ namespace AlroVel.Tests
             Assert.True(GenelFonksiyon.SendStringToPrinter(BaskiOrtami.FormKuyrugu, "N\nA50,20,0,2,0,0,N,\"DENEME 1\"\nP1\n"));
 
             Assert.Equal("N\nA50,20,0,2,0,0,N,\"DENEME 1\"\nP1\n", Encoding.ASCII.GetString(BaskiOrtami.SonIs(BaskiOrtami.FormKuyrugu, once)));
+
+            // A stream left at its end after writing the label data is still sent whole.
+            var akis = new MemoryStream();
+            akis.Write(Encoding.ASCII.GetBytes("N\nP1\n"), 0, 5);
+            once = DateTime.Now;
+            Assert.True(GenelFonksiyon.SendDocToPrinter(BaskiOrtami.BarkodKuyrugu, akis));
+            Assert.Equal("N\nP1\n", Encoding.ASCII.GetString(BaskiOrtami.SonIs(BaskiOrtami.BarkodKuyrugu, once)));
         }
 
         [Fact]
