@@ -47,14 +47,14 @@ namespace AlroVel
             }
         }
         /// <summary>
-        /// Deletes by KatNo alone, so every floor with that number is removed across all blocks,
-        /// not only one.
+        /// Deletes the floor KatNo of block sart only; a floor of the same number in another block
+        /// stays.
         /// </summary>
-        public bool KatSil(string Kod)
+        public bool KatSil(string Kod, int sart)
         {
             using (IDbConnection cnn = MuconunConnectionStringi.RalrevoBaglantisi())
             {
-                var output = cnn.Execute("Delete from Kat where KatNo=@KatNo", new { KatNo = Kod });
+                var output = cnn.Execute("Delete from Kat where KatNo=@KatNo AND IdBlok=@IdBlok", new { KatNo = Kod, IdBlok = sart });
                 return true;
             }
         }

@@ -46,14 +46,14 @@ namespace AlroVel
             }
         }
         /// <summary>
-        /// Deletes by model name only, so a model of the same name under another brand is removed
-        /// too.
+        /// Deletes the model of that name under brand sart only; a model of the same name under
+        /// another brand stays.
         /// </summary>
-        public bool ModelSil(string Kod)
+        public bool ModelSil(string Kod, int sart)
         {
             using (IDbConnection cnn = MuconunConnectionStringi.RalrevoBaglantisi())
             {
-                var output = cnn.Execute("Delete from KasaModel where KasaModel=@KasaModel", new { KasaModel = Kod });
+                var output = cnn.Execute("Delete from KasaModel where KasaModel=@KasaModel AND IdMarka=@IdMarka", new { KasaModel = Kod, IdMarka = sart });
                 return true;
             }
         }

@@ -158,7 +158,7 @@ namespace AlroVel
                 while (true)
                 {
                     sql.Open();
-                    kmt.CommandText = "Select PRIVIVIK_id from PRIVIVIK_PC_AnaTablo_TordaTro where PRIVIVIK_id=" + numara;
+                    kmt.CommandText = "Select PRIVIVIK_id from PRIVIVIK_PC_AnaTablo_TordaTro where PRIVIVIK_id=" + numara + " union Select PRIVIVIK_id from PRIVIVIK_Yazici where PRIVIVIK_id=" + numara;
                     kmt.ExecuteNonQuery();
                     oku = kmt.ExecuteReader();
 
@@ -519,6 +519,11 @@ namespace AlroVel
 
 
             int privivik_id = ozel_privivik_numarasi_olusturma();
+            // 666 means no number could be made; nothing is written under it.
+            if (privivik_id == 666)
+            {
+                return false;
+            }
 
             string cmd = "INSERT INTO PRIVIVIK_Yazici(PRIVIVIK_id,yazici_marka,yazici_model,ip_adresi,mac_adresi,toner_modeli,demirbas_no,ait_oldugu_kurum,ekleyen) values(@PRIVIVIK_id,@yazici_marka,@yazici_model,@ip_adresi,@mac_adresi,@toner_modeli,@demirbas_no,@ait_oldugu_kurum,@ekleyen)";
             SqlCommand komut1 = new SqlCommand();

@@ -217,7 +217,7 @@ IslemciMarka varchar(25)
 --IslemciMod tablosunu oluşturma
 create table IslemciMod(
 IdMarka varchar(25),
-IdModel varchar(25),
+IdModel int identity(1,1),
 IslemciModel varchar(25)
 )
 --IsletimSistemi tablosunu oluşturma

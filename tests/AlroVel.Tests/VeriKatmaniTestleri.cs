@@ -68,10 +68,12 @@ namespace AlroVel.Tests
             int blok = No();
             var kat = new RalrevoKat();
             kat.KatEkle(new RalrevoKat { IdBlok = blok, KatNo = "Zemin" });
+            kat.KatEkle(new RalrevoKat { IdBlok = blok + 1, KatNo = "Zemin" });
             Assert.Equal("Zemin", kat.TumKatCEK(blok).Single().KatNo);
             Assert.False(kat.KatAdiSorgula("Zemin", blok));
-            kat.KatSil("Zemin");
+            kat.KatSil("Zemin", blok);
             Assert.Empty(kat.TumKatCEK(blok));
+            Assert.Single(kat.TumKatCEK(blok + 1)); // the same floor name in another block stays
 
             var tur = new RalrevoTur();
             string turAdi = Ad();
@@ -89,10 +91,12 @@ namespace AlroVel.Tests
 
             var model = new RalrevoModel();
             model.ModelEkle(new RalrevoModel { IdMarka = dell.IdMarka, KasaModel = turAdi });
+            model.ModelEkle(new RalrevoModel { IdMarka = blok, KasaModel = turAdi });
             Assert.Single(model.TumModelCEK(dell.IdMarka), m => m.KasaModel == turAdi);
             Assert.False(model.ModelSorgula(turAdi, dell.IdMarka));
-            model.ModelSil(turAdi);
+            model.ModelSil(turAdi, dell.IdMarka);
             Assert.DoesNotContain(model.TumModelCEK(dell.IdMarka), m => m.KasaModel == turAdi);
+            Assert.Single(model.TumModelCEK(blok)); // the same model name under another brand stays
 
             marka.MarkaSil(dell.IdMarka);
             Assert.Empty(marka.TumMarkaCEK(turId));
