@@ -112,10 +112,10 @@ namespace AlroVel
                 else
                     new RalrevoRaporClass().RalrevoBRAMEVIAFormYazdirCihaz(kayit, pdf, yazdir, Properties.Settings.Default.FormYazici);
             }
-            catch (System.ComponentModel.Win32Exception hata)
+            catch (Exception hata)
             {
-                // The PDF is already saved when the system can't open it in a viewer (Mono's
-                // Process.Start never starts the viewer for a document).
+                // A form that could not be saved is reported, and so is a saved PDF that the system
+                // can't open in a viewer (Mono's Process.Start never starts the viewer for a document).
                 MessageBox.Show(hata.Message, "AlroVel");
             }
         }

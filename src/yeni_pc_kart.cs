@@ -460,16 +460,17 @@ namespace AlroVel
 
                     baglanti.Close();
                 }
-                catch
+                catch (Exception hata)
                 {
                     // A failed insert leaves the connection open and the rows written before it behind;
-                    // both are undone, so no part record stays and the next save can open the connection.
+                    // both are undone and the error is shown, so no part record stays and the form can
+                    // be corrected and saved again.
                     baglanti.Close();
                     foreach (string tablo in new[] { "PRIVIVIK_PC_AnaTablo_TordaTro", "PRIVIVIK_Lokasyon_TordaTro", "PRIVIVIK_Lokasyon_Gecmis", "PRIVIVIK_Donanim_TordaTro", "PRIVIVIK_Yazilim_TordaTro", "PRIVIVIK_Ek_Donanim_TordaTro" })
                     {
                         tordatro.Kaydi_sil(tablo, bimno.ToString());
                     }
-                    throw;
+                    MessageBox.Show(hata.Message, "BRAMEVIA PRIVIVIK Takip", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
 

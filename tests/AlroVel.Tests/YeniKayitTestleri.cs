@@ -150,7 +150,6 @@ namespace AlroVel.Tests
         public void Yarida_kalan_kayit_geri_alinir_ve_sonraki_kayit_yazilir()
         {
             string bina = Konum(1, "A"), ad = Ad(), uzun = new string('9', 126); // longer than donanim1_serino
-            Exception hata = null;
             string Sayilar() => string.Join("|", new[] { "PRIVIVIK_PC_AnaTablo_TordaTro where kullanici=@p0", "PRIVIVIK_Lokasyon_TordaTro where bina=@p1",
                 "PRIVIVIK_Lokasyon_Gecmis where Yeni_lokasyon=@p2", "PRIVIVIK_Donanim_TordaTro where kasa_seri_no=@p0",
                 "PRIVIVIK_Yazilim_TordaTro where lisans_no=@p0", "PRIVIVIK_Ek_Donanim_TordaTro where donanim1_demirbas=@p0" }
@@ -167,14 +166,15 @@ namespace AlroVel.Tests
                 Git(k, "bunifuThinButton24", 75);
                 Isaretle(k, "checkDiger_donanim1");
                 Yaz(k, "txtDiger_Demirbas1", ad, "txtDiger_Serino1", uzun);
-                hata = Record.Exception(() => Tikla(k, "bunifuThinButton26"));
+                Tikla(k, "bunifuThinButton26");
                 Assert.Equal("0|0|0|0|0|0", Sayilar());
                 Yaz(k, "txtDiger_Serino1", "DS-8");
                 Tikla(k, "bunifuThinButton26");
             });
 
-            Assert.Equal(8152, Assert.IsType<System.Data.SqlClient.SqlException>(hata).Number);
-            Assert.Equal(new[] { Basarili }, mesajlar);
+            Assert.Equal(2, mesajlar.Count);
+            Assert.StartsWith("String or binary data would be truncated.", mesajlar[0]);
+            Assert.Equal(Basarili, mesajlar[1]);
             Assert.Equal("1|1|1|1|1|1", Sayilar());
         }
 
