@@ -541,45 +541,58 @@ namespace AlroVel
             komut1.Parameters.AddWithValue("@ait_oldugu_kurum", ait_oldugu_kurum);
             komut1.Parameters.AddWithValue("@ekleyen", ekleyen);
 
-            sql.Open();
-            komut1.ExecuteNonQuery();
-            sql.Close();
+            try
+            {
+                sql.Open();
+                komut1.ExecuteNonQuery();
+                sql.Close();
 
-            cmd = "INSERT INTO PRIVIVIK_Lokasyon_Yazici(PRIVIVIK_id,bina,blok,kat) VALUES(@PRIVIVIK_id,@bina,@blok,@kat)";
-            SqlCommand komut2 = new SqlCommand();
-
-
-            komut2.Connection = sql;
-            komut2.CommandText = cmd;
-            komut2.Parameters.AddWithValue("@PRIVIVIK_id", privivik_id);
-            komut2.Parameters.AddWithValue("@bina", bina);
-            komut2.Parameters.AddWithValue("@blok", blok);
-            komut2.Parameters.AddWithValue("@kat", kat);
-            sql.Open();
-            komut2.ExecuteNonQuery();
-            sql.Close();
+                cmd = "INSERT INTO PRIVIVIK_Lokasyon_Yazici(PRIVIVIK_id,bina,blok,kat) VALUES(@PRIVIVIK_id,@bina,@blok,@kat)";
+                SqlCommand komut2 = new SqlCommand();
 
 
-
-
+                komut2.Connection = sql;
+                komut2.CommandText = cmd;
+                komut2.Parameters.AddWithValue("@PRIVIVIK_id", privivik_id);
+                komut2.Parameters.AddWithValue("@bina", bina);
+                komut2.Parameters.AddWithValue("@blok", blok);
+                komut2.Parameters.AddWithValue("@kat", kat);
+                sql.Open();
+                komut2.ExecuteNonQuery();
+                sql.Close();
 
 
 
 
 
 
-            cmd = "INSERT INTO PRIVIVIK_Lokasyon_Gecmis(PRIVIVIK_id,Yeni_lokasyon,aciklama,ekleyen) VALUES(@PRIVIVIK_id,@yer,@aciklama,@ekleyen)";
-            SqlCommand komut = new SqlCommand();
 
-            komut.Connection = sql;
-            komut.CommandText = cmd;
-            komut.Parameters.AddWithValue("@PRIVIVIK_id", privivik_id);
-            komut.Parameters.AddWithValue("@yer", bina + " - " + blok + " - " + kat);
-            komut.Parameters.AddWithValue("@aciklama", "Yazici Eklenirken Gelen");
-            komut.Parameters.AddWithValue("@ekleyen", ekleyen);
-            sql.Open();
-            komut.ExecuteNonQuery();
-            sql.Close();
+
+
+
+                cmd = "INSERT INTO PRIVIVIK_Lokasyon_Gecmis(PRIVIVIK_id,Yeni_lokasyon,aciklama,ekleyen) VALUES(@PRIVIVIK_id,@yer,@aciklama,@ekleyen)";
+                SqlCommand komut = new SqlCommand();
+
+                komut.Connection = sql;
+                komut.CommandText = cmd;
+                komut.Parameters.AddWithValue("@PRIVIVIK_id", privivik_id);
+                komut.Parameters.AddWithValue("@yer", bina + " - " + blok + " - " + kat);
+                komut.Parameters.AddWithValue("@aciklama", "Yazici Eklenirken Gelen");
+                komut.Parameters.AddWithValue("@ekleyen", ekleyen);
+                sql.Open();
+                komut.ExecuteNonQuery();
+                sql.Close();
+            }
+            catch
+            {
+                // A failed insert leaves the connection open and the rows written before it behind;
+                // both are undone before the error goes on, so no printer stays without its location.
+                sql.Close();
+                Kaydi_sil("PRIVIVIK_Yazici", privivik_id.ToString());
+                Kaydi_sil("PRIVIVIK_Lokasyon_Yazici", privivik_id.ToString());
+                Kaydi_sil("PRIVIVIK_Lokasyon_Gecmis", privivik_id.ToString());
+                throw;
+            }
 
 
 

@@ -146,6 +146,10 @@ namespace AlroVel.Tests
         {
             var veri = new SQL_veri();
             string model = Ad();
+            // A building name longer than its column: the printer row written before it is taken back.
+            Assert.Equal(8152, Assert.Throws<System.Data.SqlClient.SqlException>(() =>
+                veri.yazici_ekle("HP", model, "10.0.0.5", "AA-BB", "CE285A", "D-1", "Kurum", 7, new string('B', 51), "A Blok", "1. Kat")).Number);
+            Assert.Empty(Satirlar(veri.Toner_Listele("Yazici", 0), "yazici_model", model));
             Assert.True(veri.yazici_ekle("HP", model, "10.0.0.5", "AA-BB", "CE285A", "D-1", "Kurum", 7, "Ana Bina", "A Blok", "1. Kat"));
             int no = Convert.ToInt32(Satirlar(veri.Toner_Listele("Yazici", 0), "yazici_model", model).Single()["PRIVIVIK_id"]);
 
