@@ -28,11 +28,11 @@ namespace AlroVel
 
         /// <summary>
         /// Hosts the shared new-record screen; after its reset button dropped the shared instance,
-        /// sirtuance builds a fresh one here.
+        /// instance builds a fresh one here.
         /// </summary>
         private void YeniKayit_btn_Click(object sender, EventArgs e)
         {
-            yeni_pc_kart kart = yeni_pc_kart.sirtuance;
+            yeni_pc_kart kart = yeni_pc_kart.instance;
             kart.genislik = icerik_panel.Width;
             kart.yukseklik = icerik_panel.Height;
             icerik_panel.Controls.Clear();

@@ -77,13 +77,13 @@ namespace AlroVel
 
             //HDD Tanımlanması
             string HDDTip = myclass.String_Veri_Cek("PRIVIVIK_Donanim_TordaTro", "hdd_model_tip", Ralrevo);
-            string HDDHız = myclass.String_Veri_Cek("PRIVIVIK_Donanim_TordaTro", "hdd_boyut", Ralrevo);
-            PRIVIVIK.HDD = HDDTip + " | " + HDDHız;
+            string HDDBoyut = myclass.String_Veri_Cek("PRIVIVIK_Donanim_TordaTro", "hdd_boyut", Ralrevo);
+            PRIVIVIK.HDD = HDDTip + " | " + HDDBoyut;
 
             //Monitör Tanımlanması
             string Monitor1 = myclass.String_Veri_Cek("PRIVIVIK_Donanim_TordaTro", "monitor_model_tip_boyut", Ralrevo);
-            string Monitor1Hız = myclass.String_Veri_Cek("PRIVIVIK_Donanim_TordaTro", "monitor_model_tip_boyut2", Ralrevo);
-            string Monitor2 = myclass.String_Veri_Cek("PRIVIVIK_Donanim_TordaTro", "monitor_model_tip_boyut3", Ralrevo);
+            string Monitor2 = myclass.String_Veri_Cek("PRIVIVIK_Donanim_TordaTro", "monitor_model_tip_boyut2", Ralrevo);
+            string Monitor3 = myclass.String_Veri_Cek("PRIVIVIK_Donanim_TordaTro", "monitor_model_tip_boyut3", Ralrevo);
 
             string M2Var = myclass.String_Veri_Cek("PRIVIVIK_Donanim_TordaTro", "monitor2", Ralrevo);
             string M3Var = myclass.String_Veri_Cek("PRIVIVIK_Donanim_TordaTro", "monitor3", Ralrevo);
@@ -92,12 +92,12 @@ namespace AlroVel
             // stale text.
             if (M2Var == "Yok")
             {
-                Monitor1Hız = "-";
+                Monitor2 = "-";
 
             }
             if (M3Var == "Yok")
             {
-                Monitor2 = "-";
+                Monitor3 = "-";
 
             }
 
@@ -107,8 +107,8 @@ namespace AlroVel
             // The three monitor columns map onto report fields in order: first to NormalMonitor,
             // second to NormalMonitor2, third to KapiMonitor.
             PRIVIVIK.NormalMonitor = Monitor1;
-            PRIVIVIK.NormalMonitor2 = Monitor1Hız;
-            PRIVIVIK.KapiMonitor = Monitor2;
+            PRIVIVIK.NormalMonitor2 = Monitor2;
+            PRIVIVIK.KapiMonitor = Monitor3;
             #endregion
             #region YazılımListeleme
 
@@ -192,7 +192,7 @@ namespace AlroVel
         /// </summary>
         public static bool SendDocToPrinter(string szPrinterName, MemoryStream ms)
         {
-            BinaryReader suan = new BinaryReader(ms);
+            BinaryReader okuyucu = new BinaryReader(ms);
 
             // Create a byte array of the correct length
             Byte[] array = new Byte[ms.Length];
@@ -202,7 +202,7 @@ namespace AlroVel
             int nLength = Convert.ToInt32(ms.Length);
             // Read the contents of the memory stream into the array
             ms.Position = 0;
-            array = suan.ReadBytes(nLength);
+            array = okuyucu.ReadBytes(nLength);
             // Allocate some unmanaged memory for those bytes
             unmanagedBytes = Marshal.AllocCoTaskMem(nLength);
             // Copy the managed byte array into the unmanaged array

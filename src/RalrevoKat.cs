@@ -62,11 +62,11 @@ namespace AlroVel
         /// <summary>
         /// True means KatNo is unused within block sart; a duplicate check scoped to one block.
         /// </summary>
-        public bool KatAdiSorgula(string binaadi,int sart)
+        public bool KatAdiSorgula(string katno,int sart)
         {
             using (IDbConnection cnn = MuconunConnectionStringi.RalrevoBaglantisi())
             {
-                var output = cnn.Query<RalrevoKat>("select * from Kat where KatNo=@KatNo AND IdBlok=@IdBlok", new { KatNo = binaadi, IdBlok = sart });
+                var output = cnn.Query<RalrevoKat>("select * from Kat where KatNo=@KatNo AND IdBlok=@IdBlok", new { KatNo = katno, IdBlok = sart });
                 if (output.ToList().Count > 0)
                 {
                     return false;

@@ -62,13 +62,13 @@ namespace AlroVel
         }
 
         /// <summary>
-        /// True when the brand name is unused for type blokno.
+        /// True when the brand name is unused for type turno.
         /// </summary>
-        public bool MarkaAdiSorgula(string blokad, int blokno)
+        public bool MarkaAdiSorgula(string markaad, int turno)
         {
             using (IDbConnection cnn = MuconunConnectionStringi.RalrevoBaglantisi())
             {
-                var output = cnn.Query<RalrevoMarka>("select * from KasaMarka where KasaMarka=@KasaMarka and ID=@ID", new { KasaMarka = blokad, ID = blokno });
+                var output = cnn.Query<RalrevoMarka>("select * from KasaMarka where KasaMarka=@KasaMarka and ID=@ID", new { KasaMarka = markaad, ID = turno });
                 if (output.ToList().Count > 0)
                 {
                     return false;

@@ -61,11 +61,11 @@ namespace AlroVel
         /// <summary>
         /// True when the model name is not yet used under brand sart.
         /// </summary>
-        public bool ModelSorgula(string binaadi,int sart)
+        public bool ModelSorgula(string modelad,int sart)
         {
             using (IDbConnection cnn = MuconunConnectionStringi.RalrevoBaglantisi())
             {
-                var output = cnn.Query<RalrevoModel>("select * from KasaModel where KasaModel=@KasaModel AND IdMarka=@IdMarka", new { KasaModel = binaadi, IdMarka = sart });
+                var output = cnn.Query<RalrevoModel>("select * from KasaModel where KasaModel=@KasaModel AND IdMarka=@IdMarka", new { KasaModel = modelad, IdMarka = sart });
                 if (output.ToList().Count > 0)
                 {
                     return false;

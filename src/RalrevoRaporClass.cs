@@ -83,9 +83,9 @@ namespace AlroVel
             System.Random random = new System.Random();
             // A random number between 100 and 5999 goes into the file name so repeat saves of one
             // record rarely collide. When they do, FileMode.Create replaces the older file.
-            string yuvarlak = "\\BRAMEVIA Form - " + ralrevoRapor.BIMNO.ToString() + " - " + random.Next(100, 6000).ToString() + ".pdf";
+            string dosya_adi = "\\BRAMEVIA Form - " + ralrevoRapor.BIMNO.ToString() + " - " + random.Next(100, 6000).ToString() + ".pdf";
             string path2 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"Ornek Kurum - Ralrevo\PRIVIVIK Form");
-            string filePath = path2 + yuvarlak;
+            string filePath = path2 + dosya_adi;
             RalrevoRaporClass.SavePDF(reportViewer1, filePath);
             reportViewer1.Dispose();
             if (PDF == true)
@@ -122,9 +122,9 @@ namespace AlroVel
             reportViewer1.RefreshReport();
             Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"Ornek Kurum - Ralrevo\PRIVIVIK Form"));
             System.Random random = new System.Random();
-            string yuvarlak = "\\BRAMEVIA Form - " + ralrevoRapor.BIMNO.ToString() + " - " + random.Next(100, 6000).ToString() + ".pdf";
+            string dosya_adi = "\\BRAMEVIA Form - " + ralrevoRapor.BIMNO.ToString() + " - " + random.Next(100, 6000).ToString() + ".pdf";
             string path2 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"Ornek Kurum - Ralrevo\PRIVIVIK Form");
-            string filePath = path2 + yuvarlak;
+            string filePath = path2 + dosya_adi;
             RalrevoRaporClass.SavePDF(reportViewer1, filePath);
             reportViewer1.Dispose();
             if (PDF == true)
@@ -140,13 +140,13 @@ namespace AlroVel
         /// Prints an existing PDF on the named printer. Convert.ToInt16 throws when the copy count
         /// is above 32767.
         /// </summary>
-        public static void RalrevoYazdirmaV01(string yazici_ismi, string pdf_yolu, int kopya__sayisi = 1)
+        public static void RalrevoYazdirmaV01(string yazici_ismi, string pdf_yolu, int kopya_sayisi = 1)
         {
             using (Spire.Pdf.PdfDocument ralrevo = new Spire.Pdf.PdfDocument())
             {
                 ralrevo.LoadFromFile(pdf_yolu);
                 ralrevo.PrintSettings.PrinterName = yazici_ismi;
-                ralrevo.PrintSettings.Copies = Convert.ToInt16(kopya__sayisi);
+                ralrevo.PrintSettings.Copies = Convert.ToInt16(kopya_sayisi);
                 ralrevo.Print();
             }
         }

@@ -17,7 +17,7 @@ namespace AlroVel
         /// <summary>
         /// Returns every device type, or an empty list; there is no filter or ordering.
         /// </summary>
-        public List<RalrevoTur> TumtURCEK()
+        public List<RalrevoTur> TumTurCEK()
         {
             using (IDbConnection cnn = MuconunConnectionStringi.RalrevoBaglantisi())
             {
@@ -58,11 +58,11 @@ namespace AlroVel
         /// True when no device type already has this exact name, used as a duplicate check before
         /// adding.
         /// </summary>
-        public bool TurAdiSorgula(string binaadi)
+        public bool TurAdiSorgula(string turad)
         {
             using (IDbConnection cnn = MuconunConnectionStringi.RalrevoBaglantisi())
             {
-                var output = cnn.Query<RalrevoTur>("select * from TurTbl where Tisim=@Tisim", new { Tisim = binaadi });
+                var output = cnn.Query<RalrevoTur>("select * from TurTbl where Tisim=@Tisim", new { Tisim = turad });
                 if (output.ToList().Count > 0)
                 {
                     return false;

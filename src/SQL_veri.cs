@@ -492,11 +492,11 @@ namespace AlroVel
             }
         }
 
-        public bool yazici_silme(int toner_id)
+        public bool yazici_silme(int privivik_id)
         {
             try
             {
-                string cmd = "Delete From PRIVIVIK_Yazici WHERE PRIVIVIK_id=" + toner_id + "";
+                string cmd = "Delete From PRIVIVIK_Yazici WHERE PRIVIVIK_id=" + privivik_id + "";
                 SqlCommand komut = new SqlCommand();
                 komut.CommandText = cmd;
 

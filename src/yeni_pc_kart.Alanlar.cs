@@ -32,19 +32,19 @@ namespace AlroVel
         }
 
         /// <summary>
-        /// One shared instance is created on first read of sirtuance and reused after that.
-        /// Clearing _sirtuance is the only way to get a fresh control with empty fields.
+        /// One shared instance is created on first read of instance and reused after that.
+        /// Clearing _instance is the only way to get a fresh control with empty fields.
         /// </summary>
-        private static yeni_pc_kart _sirtuance;
-        public static yeni_pc_kart sirtuance
+        private static yeni_pc_kart _instance;
+        public static yeni_pc_kart instance
         {
             get
             {
-                if (_sirtuance == null)
+                if (_instance == null)
                 {
-                    _sirtuance = new yeni_pc_kart();
+                    _instance = new yeni_pc_kart();
                 }
-                return _sirtuance;
+                return _instance;
             }
         }
 
@@ -66,13 +66,13 @@ namespace AlroVel
         SqlConnection baglanti = new SqlConnection("Data Source=" + Properties.Settings.Default.server_ip + "," + Properties.Settings.Default.port + "; Database=PRIVIVIK_STOK; User ID=" + Properties.Settings.Default.kadi + ";Password=" + Properties.Settings.Default.sifre);
 
         bool direkbitir = false;
-        public bool ikici = false;
-        public bool duva = false;
+        public bool ikinci_monitor = false;
+        public bool kapi_monitor = false;
 
         private IContainer components = null;
 
         private Panel genel_bilgiler;
-        private MaskedTextBox masktxtIp_adrs;
+        private MaskedTextBox masktxtMac_adrs;
         private ComboBox cmbturu;
         private TextBox txtDemirbas;
         private TextBox txtBilgisayar_adi;
@@ -347,10 +347,10 @@ namespace AlroVel
 
         private void bunifuFlatButton1_Click(object sender, EventArgs e)
         {
-            // Dropping the shared reference means the next read of sirtuance builds a new control,
+            // Dropping the shared reference means the next read of instance builds a new control,
             // so every field starts empty and every list is loaded again. Controls already on
             // screen keep the old instance until they are replaced.
-            _sirtuance = null;
+            _instance = null;
         }
 
         private void bunifuThinButton27_Click(object sender, EventArgs e)

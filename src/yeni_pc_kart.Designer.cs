@@ -37,7 +37,7 @@ namespace AlroVel
             this.bunifuCustomLabel9 = new ns1.BunifuCustomLabel();
             this.txtDemirbas = new System.Windows.Forms.TextBox();
             this.bunifuCustomLabel10 = new ns1.BunifuCustomLabel();
-            this.masktxtIp_adrs = new System.Windows.Forms.MaskedTextBox();
+            this.masktxtMac_adrs = new System.Windows.Forms.MaskedTextBox();
             this.bunifuCustomLabel11 = new ns1.BunifuCustomLabel();
             this.txt_ip_adresi = new System.Windows.Forms.TextBox();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
@@ -290,7 +290,7 @@ namespace AlroVel
             this.genel_bilgiler.Controls.Add(this.bunifuCustomLabel9);
             this.genel_bilgiler.Controls.Add(this.txtDemirbas);
             this.genel_bilgiler.Controls.Add(this.bunifuCustomLabel10);
-            this.genel_bilgiler.Controls.Add(this.masktxtIp_adrs);
+            this.genel_bilgiler.Controls.Add(this.masktxtMac_adrs);
             this.genel_bilgiler.Controls.Add(this.bunifuCustomLabel11);
             this.genel_bilgiler.Controls.Add(this.txt_ip_adresi);
             this.genel_bilgiler.Controls.Add(this.groupBox4);
@@ -479,11 +479,11 @@ namespace AlroVel
             this.bunifuCustomLabel10.Name = "bunifuCustomLabel10";
             this.bunifuCustomLabel10.Text = "MAC Adresi:";
             // 
-            // masktxtIp_adrs
+            // masktxtMac_adrs
             // 
-            this.masktxtIp_adrs.Location = new System.Drawing.Point(630, 165);
-            this.masktxtIp_adrs.Name = "masktxtIp_adrs";
-            this.masktxtIp_adrs.Size = new System.Drawing.Size(355, 20);
+            this.masktxtMac_adrs.Location = new System.Drawing.Point(630, 165);
+            this.masktxtMac_adrs.Name = "masktxtMac_adrs";
+            this.masktxtMac_adrs.Size = new System.Drawing.Size(355, 20);
             // 
             // bunifuCustomLabel11
             // 

@@ -41,7 +41,7 @@ namespace AlroVel
                 string txtKullanici2 = "Belirtilmedi";
                 string txtBulundugu_yer2 = "Belirtilmedi";
                 string txtBilgisayar_adi2 = "Belirtilmedi";
-                string masktxtIp_adrs2 = "Belirtilmedi";
+                string masktxtMac_adrs2 = "Belirtilmedi";
                 string txt_ip_adresi2 = "Belirtilmedi";
                 string txtDemirbas2 = "Belirtilmedi";
                 string txtAciklama2 = "Yok";
@@ -59,9 +59,9 @@ namespace AlroVel
                 {
                     txtBilgisayar_adi2 = txtBilgisayar_adi.Text;
                 }
-                if (masktxtIp_adrs.Text != "")
+                if (masktxtMac_adrs.Text != "")
                 {
-                    masktxtIp_adrs2 = masktxtIp_adrs.Text;
+                    masktxtMac_adrs2 = masktxtMac_adrs.Text;
                 }
                 if (txt_ip_adresi.Text != "")
                 {
@@ -322,15 +322,13 @@ namespace AlroVel
                     baglanti.Open();
                     kayit.Connection = baglanti;
                     kayit.Parameters.Clear();
-                    // The MAC column receives the value of masktxtIp_adrs, and the IP column receives
-                    // the value of txt_ip_adresi.
                     kayit.CommandText = "Insert Into PRIVIVIK_PC_AnaTablo_TordaTro(PRIVIVIK_id,pc_tur,kullanici,bulundugu_yer,bilgisayar_adi,mac_adresi,ip_adresi,demir_bas_no,alinis_tarihi,garanti_durumu,g_baslangic_tarihi,g_bitir_tarihi,ekleyen_kullanici,lokasyon_bilgileri,donanim_bilgileri,yazilim_bilgileri,ek_donanim_bilgileri,aciklama) Values (@PRIVIVIK_id,@pc_tur,@kullanici,@bulundugu_yer,@bilgisayar_adi,@mac_adresi,@ip_adresi,@demir_bas_no,@alinis_tarihi,@garanti_durumu,@g_baslangic_tarihi,@g_bitir_tarihi,@ekleyen_kullanici,@lokasyon_bilgileri,@donanim_bilgileri,@yazilim_bilgileri,@ek_donanim_bilgileri,@aciklama)";
                     kayit.Parameters.AddWithValue("@PRIVIVIK_id", bimno);
                     kayit.Parameters.AddWithValue("@pc_tur", cmbturu2);
                     kayit.Parameters.AddWithValue("@kullanici", txtKullanici2);
                     kayit.Parameters.AddWithValue("@bulundugu_yer", txtBulundugu_yer2);
                     kayit.Parameters.AddWithValue("@bilgisayar_adi", txtBilgisayar_adi2);
-                    kayit.Parameters.AddWithValue("@mac_adresi", masktxtIp_adrs2);
+                    kayit.Parameters.AddWithValue("@mac_adresi", masktxtMac_adrs2);
                     kayit.Parameters.AddWithValue("@ip_adresi", txt_ip_adresi2);
                     kayit.Parameters.AddWithValue("@demir_bas_no", txtDemirbas2);
                     kayit.Parameters.AddWithValue("@alinis_tarihi", alinis_tarihi);
@@ -636,45 +634,45 @@ namespace AlroVel
         private void cmbEkran_karti_SelectedIndexChanged(object sender, EventArgs e)
         {
             lstboxEkran_kartimodel.Text = "";
-            int ekeyr = 0;
+            int idmarka = 0;
             // The brand position maps directly to IdMarka as index plus one; for example, index 3
             // loads IdMarka 4. Any index outside 0–7, including no selection (-1), leaves IdMarka
             // at 0.
             if (cmbEkran_karti.SelectedIndex == 0)
             {
-                ekeyr = 1;
+                idmarka = 1;
             }
             else if(cmbEkran_karti.SelectedIndex == 1)
             {
-                ekeyr = 2;
+                idmarka = 2;
             }
             else if (cmbEkran_karti.SelectedIndex == 2)
             {
-                ekeyr = 3;
+                idmarka = 3;
             }
             else if (cmbEkran_karti.SelectedIndex == 3)
             {
-                ekeyr = 4;
+                idmarka = 4;
             }
             else if (cmbEkran_karti.SelectedIndex == 4)
             {
-                ekeyr = 5;
+                idmarka = 5;
             }
             else if (cmbEkran_karti.SelectedIndex == 5)
             {
-                ekeyr = 6;
+                idmarka = 6;
             }
             else if (cmbEkran_karti.SelectedIndex == 6)
             {
-                ekeyr = 7;
+                idmarka = 7;
             }
             else if (cmbEkran_karti.SelectedIndex == 7)
             {
-                ekeyr = 8;
+                idmarka = 8;
             }
 
 
-            lstboxEkran_kartimodel.DataSource = tordatro.Liste_data_Cek_Tordatro("EkranKartiModel where IdMarka="+ekeyr.ToString(), "EkranKartiModel");
+            lstboxEkran_kartimodel.DataSource = tordatro.Liste_data_Cek_Tordatro("EkranKartiModel where IdMarka="+idmarka.ToString(), "EkranKartiModel");
         }
         private void cmbMonitor_marka_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -696,9 +694,9 @@ namespace AlroVel
         {
             if (checkikimonitor.Checked)
             {
-                // ikici records the checkbox state alongside enabling the fields. Unchecking
-                // disables the fields but does not clear their text.
-                ikici = true;
+                // ikinci_monitor records the checkbox state alongside enabling the fields.
+                // Unchecking disables the fields but does not clear their text.
+                ikinci_monitor = true;
                 cmb2Monitor_Boyut.Enabled = true;
                 cmb2Monitor_marka.Enabled = true;
                 txt2Monitor_demirbasno.Enabled = true;
@@ -709,7 +707,7 @@ namespace AlroVel
             else if (!checkikimonitor.Checked)
             {
                 bool error = true;
-                ikici = false;
+                ikinci_monitor = false;
                 cmb2Monitor_Boyut.Enabled = false;
                 cmb2Monitor_marka.Enabled = false;
                 txt2Monitor_demirbasno.Enabled = false;
@@ -734,9 +732,9 @@ namespace AlroVel
         {
             if (checkKapi_monitor.Checked)
             {
-                // duva plays the same role for the kapı monitor as ikici does for the second
-                // monitor.
-                duva = true;
+                // kapi_monitor plays the same role for the kapı monitor as ikinci_monitor does for
+                // the second monitor.
+                kapi_monitor = true;
                 cmbKapi_monitorboyut.Enabled = true;
                 cmbKapi_monitormarka.Enabled = true;
                 txtKapimonitor_demirbasno.Enabled = true;
@@ -747,7 +745,7 @@ namespace AlroVel
             else if (!checkKapi_monitor.Checked)
             {
                 bool error = true;
-                duva = false;
+                kapi_monitor = false;
                 cmbKapi_monitorboyut.Enabled = false;
                 cmbKapi_monitormarka.Enabled = false;
                 txtKapimonitor_demirbasno.Enabled = false;

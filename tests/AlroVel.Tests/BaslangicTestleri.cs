@@ -27,7 +27,7 @@ namespace AlroVel.Tests
             Assert.Equal("Tamam", new sql_ayar_kurma().SQL_baglanti_sinama());
             Assert.Equal("Kurulu", new sql_ayar_kurma().SQL_veri_tabani_kurma());
             Assert.Equal("D410 1.66 GHz", TestOrtami.Sorgu("select IslemciHiz from IslemciMod inner join IslemciHiz on IslemciMod.IdModel=IslemciHiz.IdModel where IslemciModel='ATOM'").Rows.Cast<System.Data.DataRow>().Single()[0]);
-            Assert.Same(yeni_pc_kart.sirtuance, icerik.Single());
+            Assert.Same(yeni_pc_kart.instance, icerik.Single());
         }
 
         [Theory]

@@ -80,7 +80,7 @@ namespace AlroVel.Tests
             Assert.True(tur.TurAdiSorgula(turAdi));
             tur.TurEkle(new RalrevoTur { Tisim = turAdi });
             Assert.False(tur.TurAdiSorgula(turAdi));
-            int turId = tur.TumtURCEK().Single(t => t.Tisim == turAdi).ID;
+            int turId = tur.TumTurCEK().Single(t => t.Tisim == turAdi).ID;
 
             var marka = new RalrevoMarka();
             marka.MarkaEkle(new RalrevoMarka { ID = turId, KasaMarka = "Dell" });

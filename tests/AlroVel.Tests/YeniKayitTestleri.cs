@@ -60,9 +60,9 @@ namespace AlroVel.Tests
         {
             return AnaPencerede(pencere =>
             {
-                Tikla(yeni_pc_kart.sirtuance, "Reset2");
+                Tikla(yeni_pc_kart.instance, "Reset2");
                 Tikla(pencere, "yeniKayit_btn");
-                eylem(yeni_pc_kart.sirtuance);
+                eylem(yeni_pc_kart.instance);
             });
         }
 
@@ -105,7 +105,7 @@ namespace AlroVel.Tests
             var mesajlar = Ekran(k =>
             {
                 Sec(k, "lstboxBina", bina, "lstboxBlok", "B", "lstboxKat", "B-2", "cmbturu", "Bilgisayar");
-                Yaz(k, "txtKullanici", kullanici, "txtBulundugu_yer", "Bilgi İşlem", "txtBilgisayar_adi", "PC-7", "masktxtIp_adrs", "aa:bb:cc:dd:ee:ff",
+                Yaz(k, "txtKullanici", kullanici, "txtBulundugu_yer", "Bilgi İşlem", "txtBilgisayar_adi", "PC-7", "masktxtMac_adrs", "aa:bb:cc:dd:ee:ff",
                     "txt_ip_adresi", "10.1.2.3", "txtDemirbas", "DB-7", "txtAciklama", "Not 7",
                     "masktxtAlinis", "01022024", "masktxtGaranti_bas", "01022024", "masktxtGaranti_bit", "01022026");
                 alinis = Bul<Control>(k, "masktxtAlinis").Text;
@@ -241,7 +241,7 @@ namespace AlroVel.Tests
         {
             Ekran(k =>
             {
-                var kutular = new[] { "txtKullanici", "txtBulundugu_yer", "txtDemirbas", "masktxtIp_adrs", "txtKasa_serino", "txtlisans", "txtAciklama" };
+                var kutular = new[] { "txtKullanici", "txtBulundugu_yer", "txtDemirbas", "masktxtMac_adrs", "txtKasa_serino", "txtlisans", "txtAciklama" };
                 foreach (string ad in kutular)
                     Yaz(k, ad, "dolu");
                 Tikla(k, "Reset1");
@@ -255,7 +255,7 @@ namespace AlroVel.Tests
                 Tikla(pencere, "yeniKayit_btn");
                 Control yeni = Bul<Panel>(pencere, "icerik_panel").Controls.Cast<Control>().Single();
                 Assert.NotSame(k, yeni);
-                Assert.Same(yeni_pc_kart.sirtuance, yeni);
+                Assert.Same(yeni_pc_kart.instance, yeni);
                 Assert.Contains(bina, Liste(yeni, "lstboxBina"));
                 Assert.DoesNotContain(bina, Liste(k, "lstboxBina"));
             });
