@@ -126,7 +126,6 @@ namespace AlroVel
             PRIVIVIK.EkDonanim4 = myclass.String_Veri_Cek("PRIVIVIK_Ek_Donanim_TordaTro", "ek_donanim4", Ralrevo);
             PRIVIVIK.EkDonanim5 = myclass.String_Veri_Cek("PRIVIVIK_Ek_Donanim_TordaTro", "ek_donanim5", Ralrevo);
 
-            string EGorukDon = "";
             string StrEkDonanim1 = myclass.String_Veri_Cek("PRIVIVIK_Ek_Donanim_TordaTro", "donanim1", Ralrevo);
             // Builds e.g. "Seri No: A1  | Demirbaş No: 55"; note the two spaces before the bar.
             string StrEkDonanim1Model = "Seri No: " + myclass.String_Veri_Cek("PRIVIVIK_Ek_Donanim_TordaTro", "donanim1_serino", Ralrevo) +
@@ -144,7 +143,6 @@ namespace AlroVel
 
             //EKDONANIM 2
 
-            string StrEkDonanim2Model1 = "";
             string StrEkDonanim2 = myclass.String_Veri_Cek("PRIVIVIK_Ek_Donanim_TordaTro", "donanim2", Ralrevo);
             string StrEkDonanim2Model = "Seri No: " + myclass.String_Veri_Cek("PRIVIVIK_Ek_Donanim_TordaTro", "donanim2_serino", Ralrevo) +
               "  | Demirbaş No: " + myclass.String_Veri_Cek("PRIVIVIK_Ek_Donanim_TordaTro", "donanim2_demirbas", Ralrevo);
@@ -156,7 +154,6 @@ namespace AlroVel
                 StrEkDonanim2Model = "";
             }
             //EKDONANIM 3
-            string StrEkDonanim3Model1 = "";
             string StrEkDonanim3 = myclass.String_Veri_Cek("PRIVIVIK_Ek_Donanim_TordaTro", "donanim3", Ralrevo);
             string StrEkDonanim3Model = "Seri No: " + myclass.String_Veri_Cek("PRIVIVIK_Ek_Donanim_TordaTro", "donanim3_serino", Ralrevo) +
              "  | Demirbaş No: " + myclass.String_Veri_Cek("PRIVIVIK_Ek_Donanim_TordaTro", "donanim3_demirbas", Ralrevo);
@@ -169,13 +166,11 @@ namespace AlroVel
 
 
 
-            // EGorukDon and the ...Model1 prefixes are always empty here, so these fields equal
-            // the names alone.
-            PRIVIVIK.EKAYGIT1 = EGorukDon + StrEkDonanim1;
+            PRIVIVIK.EKAYGIT1 = StrEkDonanim1;
             PRIVIVIK.EKAYGIT1_MODEL = StrEkDonanim1Model;
-            PRIVIVIK.EKAYGIT2 = StrEkDonanim2Model1 + StrEkDonanim2;
+            PRIVIVIK.EKAYGIT2 = StrEkDonanim2;
             PRIVIVIK.EKAYGIT2_MODEL = StrEkDonanim2Model;
-            PRIVIVIK.EKAYGIT3 = StrEkDonanim3Model1 + StrEkDonanim3;
+            PRIVIVIK.EKAYGIT3 = StrEkDonanim3;
             PRIVIVIK.EKAYGIT3_MODEL = StrEkDonanim3Model;
             #endregion
 

@@ -34,9 +34,6 @@ namespace AlroVel
                 {
                     bicim = output.ToList();
                 }
-                else
-                {
-                }
                 return bicim;
 
             }          
@@ -47,7 +44,7 @@ namespace AlroVel
             using (IDbConnection cnn = MuconunConnectionStringi.RalrevoBaglantisi())
             {
                 // Only IdBina and BlokAd are sent; IdBlok is left for the database to assign.
-                var output = cnn.Execute(" insert into Blok (IdBina,BlokAd) values (@IdBina,@BlokAd)", Ekle);
+                cnn.Execute(" insert into Blok (IdBina,BlokAd) values (@IdBina,@BlokAd)", Ekle);
                 // Always true: zero affected rows or a failed insert is not reported through the
                 // return value.
                 return true;
@@ -60,7 +57,7 @@ namespace AlroVel
             {
                 // Only the name changes; a block cannot be moved to another building through this
                 // call.
-                var buldum = c.Execute("UPDATE Blok SET BlokAd=@BlokAd where IdBlok=@IdBlok", Gelen);
+                c.Execute("UPDATE Blok SET BlokAd=@BlokAd where IdBlok=@IdBlok", Gelen);
                 return true;
             }
         }
@@ -71,7 +68,7 @@ namespace AlroVel
         {
             using (IDbConnection cnn = MuconunConnectionStringi.RalrevoBaglantisi())
             {
-                var output = cnn.Execute("Delete from Blok where IdBlok=@IdBlok", new { IdBlok = Kod });
+                cnn.Execute("Delete from Blok where IdBlok=@IdBlok", new { IdBlok = Kod });
                 return true;
             }
         }

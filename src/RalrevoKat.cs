@@ -30,9 +30,6 @@ namespace AlroVel
                 {
                     bicim = output.ToList();
                 }
-                else
-                {
-                }
                 return bicim;
 
             }
@@ -42,7 +39,7 @@ namespace AlroVel
         {
             using (IDbConnection cnn = MuconunConnectionStringi.RalrevoBaglantisi())
             {
-                var output = cnn.Execute(" insert into Kat (IdBlok,KatNo) values (@IdBlok,@KatNo)", Ekle);
+                cnn.Execute(" insert into Kat (IdBlok,KatNo) values (@IdBlok,@KatNo)", Ekle);
                 return true;
             }
         }
@@ -54,7 +51,7 @@ namespace AlroVel
         {
             using (IDbConnection cnn = MuconunConnectionStringi.RalrevoBaglantisi())
             {
-                var output = cnn.Execute("Delete from Kat where KatNo=@KatNo AND IdBlok=@IdBlok", new { KatNo = Kod, IdBlok = sart });
+                cnn.Execute("Delete from Kat where KatNo=@KatNo AND IdBlok=@IdBlok", new { KatNo = Kod, IdBlok = sart });
                 return true;
             }
         }

@@ -31,9 +31,6 @@ namespace AlroVel
                 {
                     bicim = output.ToList();
                 }
-                else
-                {
-                }
                 return bicim;
 
             }
@@ -45,7 +42,7 @@ namespace AlroVel
             {
                 // ID is supplied by the caller as the owning type, while IdMarka is left to the
                 // database.
-                var output = cnn.Execute(" insert into KasaMarka (ID,KasaMarka) values (@ID,@KasaMarka)", Ekle);
+                cnn.Execute(" insert into KasaMarka (ID,KasaMarka) values (@ID,@KasaMarka)", Ekle);
                 return true;
             }
         }
@@ -56,7 +53,7 @@ namespace AlroVel
             {
                 // Deletes one brand by its own key; models pointing at it through IdMarka are not
                 // touched here.
-                var output = cnn.Execute("Delete from KasaMarka where IdMarka=@IdMarka", new { IdMarka = Kod });
+                cnn.Execute("Delete from KasaMarka where IdMarka=@IdMarka", new { IdMarka = Kod });
                 return true;
             }
         }

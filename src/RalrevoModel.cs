@@ -29,9 +29,6 @@ namespace AlroVel
                 {
                     bicim = output.ToList();
                 }
-                else
-                {
-                }
                 return bicim;
 
             }          
@@ -41,7 +38,7 @@ namespace AlroVel
         {
             using (IDbConnection cnn = MuconunConnectionStringi.RalrevoBaglantisi())
             {
-                var output = cnn.Execute(" insert into KasaModel (IdMarka,KasaModel) values (@IdMarka,@KasaModel)", Ekle);
+                cnn.Execute(" insert into KasaModel (IdMarka,KasaModel) values (@IdMarka,@KasaModel)", Ekle);
                 return true;
             }
         }
@@ -53,7 +50,7 @@ namespace AlroVel
         {
             using (IDbConnection cnn = MuconunConnectionStringi.RalrevoBaglantisi())
             {
-                var output = cnn.Execute("Delete from KasaModel where KasaModel=@KasaModel AND IdMarka=@IdMarka", new { KasaModel = Kod, IdMarka = sart });
+                cnn.Execute("Delete from KasaModel where KasaModel=@KasaModel AND IdMarka=@IdMarka", new { KasaModel = Kod, IdMarka = sart });
                 return true;
             }
         }

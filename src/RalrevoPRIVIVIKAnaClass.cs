@@ -57,10 +57,10 @@ namespace AlroVel
                 var RalrevoVeri = RalrevoConnection.Query<RalrevoPRIVIVIKAnaClass>(" select * from PRIVIVIK_PC_AnaTablo_TordaTro").AsList();
                 // On an empty table the loop is skipped and the empty list created above is
                 // returned, never null.
-                if (RalrevoVeri.ToList().Count>0)
+                if (RalrevoVeri.Count>0)
                 {
                     SQL_veri ralrevo = new SQL_veri();
-                    lokasyonBilgileri=RalrevoVeri.ToList();
+                    lokasyonBilgileri=RalrevoVeri;
                     foreach(var item in lokasyonBilgileri)
                     {
                         // Every lookup is keyed by PRIVIVIK_id, not s_id; the hardware and location
@@ -74,7 +74,7 @@ namespace AlroVel
                 }
 
                 return lokasyonBilgileri;
-            };
+            }
         }
 
         /// <summary>

@@ -29,9 +29,6 @@ namespace AlroVel
                 {
                     bicim = output.ToList();
                 }
-                else
-                {
-                }
                 return bicim;
 
             }
@@ -41,7 +38,7 @@ namespace AlroVel
             using (IDbConnection cnn = MuconunConnectionStringi.RalrevoBaglantisi())
             {
                 // Only the name is inserted; ID comes from the database.
-                var output = cnn.Execute(" insert into TurTbl (Tisim) values (@Tisim)", Ekle);
+                cnn.Execute(" insert into TurTbl (Tisim) values (@Tisim)", Ekle);
                 return true;
             }
         }
@@ -49,7 +46,7 @@ namespace AlroVel
         {
             using (IDbConnection cnn = MuconunConnectionStringi.RalrevoBaglantisi())
             {
-                var output = cnn.Execute("Delete from TurTbl where ID=@ID", new { ID = Kod });
+                cnn.Execute("Delete from TurTbl where ID=@ID", new { ID = Kod });
                 return true;
             }
         }

@@ -691,7 +691,7 @@ namespace AlroVel
 
             komut.Connection = sql;
             komut.CommandText = cmd;
-            komut.Parameters.AddWithValue("@deger", (object)deger ?? string.Empty);
+            komut.Parameters.AddWithValue("@deger", deger ?? string.Empty);
 
             sql.Open();
             komut.ExecuteNonQuery();
@@ -714,7 +714,7 @@ namespace AlroVel
 
             komut.Connection = sql;
             komut.CommandText = cmd;
-            komut.Parameters.AddWithValue("@deger", (object)deger ?? string.Empty);
+            komut.Parameters.AddWithValue("@deger", deger ?? string.Empty);
 
             sql.Open();
             oku = komut.ExecuteReader();

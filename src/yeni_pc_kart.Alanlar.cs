@@ -285,11 +285,11 @@ namespace AlroVel
             // SelectedIndex 0 throws if that item list is empty.
             cmbHdd_tip.SelectedIndex = 0;
             lstboxEkran_Kartihiz.DataSource = tordatro.Liste_data_Cek_Tordatro("EkranKartiHiz", "EkranKartiHiz");
-            cmbEkran_karti.DataSource = (tordatro.Liste_data_Cek_Tordatro("EkranKartiMarka", "EkranKartiMarka"));
+            cmbEkran_karti.DataSource = tordatro.Liste_data_Cek_Tordatro("EkranKartiMarka", "EkranKartiMarka");
             // This is set right after binding. If EkranKartiMarka returns no rows, index 0 is out
             // of range and Load throws.
             cmbEkran_karti.SelectedIndex = 0;
-            cmbKlavye.DataSource = (tordatro.Liste_data_Cek_Tordatro("KlavyeMouse", "KlavyeMouse"));
+            cmbKlavye.DataSource = tordatro.Liste_data_Cek_Tordatro("KlavyeMouse", "KlavyeMouse");
             cmbMouse.DataSource = tordatro.Liste_data_Cek_Tordatro("KlavyeMouse", "KlavyeMouse");
             cmbMonitor_marka.DataSource = tordatro.Liste_data_Cek_Tordatro("MonitorMarka", "MonitorMarka");
             lstboxMonitor_tip.DataSource = tordatro.Liste_data_Cek_Tordatro("MonitorTip", "MonitorTip");

@@ -15,11 +15,6 @@ namespace AlroVel
             // The bar is filled before any checks run, so it reads full even when the save stops
             // at the 666 branch below.
             bunifuProgressBar1.Value = 100;
-            bool kontrol = false;
-            bool kontrol2 = false;
-            bool kontrol3 = false;
-            bool kontrol4 = false;
-            bool kontrol5 = false;
             
             // The same number is used as PRIVIVIK_id in every insert below, and it is what ties the
             // main row to its location, hardware, software and peripheral rows.
@@ -35,7 +30,7 @@ namespace AlroVel
                 
                 //ANAKAYIT
 
-                string cmbturu2 = cmbturu.Text.ToString();
+                string cmbturu2 = cmbturu.Text;
                 // An empty box is stored as "Belirtilmedi" rather than as an empty string, so
                 // every text column in the main row always gets a value.
                 string txtKullanici2 = "Belirtilmedi";
@@ -344,7 +339,6 @@ namespace AlroVel
                     kayit.Parameters.AddWithValue("@ek_donanim_bilgileri", ek_donanim_info.ToString());
                     kayit.Parameters.AddWithValue("@aciklama", txtAciklama2);
                     kayit.ExecuteNonQuery();
-                    kontrol = true;
                     baglanti.Close();
 
                 
@@ -357,7 +351,6 @@ namespace AlroVel
                     kayit.Parameters.AddWithValue("@blok", blok_lks);
                     kayit.Parameters.AddWithValue("@kat", kat_lks);
                     kayit.ExecuteNonQuery();
-                    kontrol = true;
                     baglanti.Close();
 
                     baglanti.Open();
@@ -372,7 +365,6 @@ namespace AlroVel
                     kayit.Parameters.AddWithValue("@Yeni_lokasyon", bina_lkst + " - " + blok_lks + " - " + kat_lks);
                     kayit.Parameters.AddWithValue("@ekleyen", AlroVel.Properties.Settings.Default.e_id);
                     kayit.ExecuteNonQuery();
-                    kontrol = true;
                     baglanti.Close();
 
                     baglanti.Open();
@@ -409,7 +401,6 @@ namespace AlroVel
                     kayit.Parameters.AddWithValue("@24", monitor_serino3);
                     kayit.Parameters.AddWithValue("@25", monitor_demirbas3);
                     kayit.ExecuteNonQuery();
-                    kontrol = true;
                     baglanti.Close();
 
 
@@ -428,7 +419,6 @@ namespace AlroVel
                     kayit.Parameters.AddWithValue("@ek4", ek4);
                     kayit.Parameters.AddWithValue("@ek5", ek5);
                     kayit.ExecuteNonQuery();
-                    kontrol = true;
                     baglanti.Close();
 
                     baglanti.Open();
@@ -454,7 +444,6 @@ namespace AlroVel
                     // The success message is shown only after the last insert has run, so it appears
                     // only when all six statements returned.
                     MessageBox.Show("Kaydınız Başarı ile Tamamlanmıştır.");
-                    kontrol = true;
 
                     baglanti.Close();
                 }
@@ -706,7 +695,6 @@ namespace AlroVel
             }
             else if (!checkikimonitor.Checked)
             {
-                bool error = true;
                 ikinci_monitor = false;
                 cmb2Monitor_Boyut.Enabled = false;
                 cmb2Monitor_marka.Enabled = false;
@@ -744,7 +732,6 @@ namespace AlroVel
             }
             else if (!checkKapi_monitor.Checked)
             {
-                bool error = true;
                 kapi_monitor = false;
                 cmbKapi_monitorboyut.Enabled = false;
                 cmbKapi_monitormarka.Enabled = false;
