@@ -37,7 +37,7 @@ namespace AlroVel.Tests
         }
 
         [Fact]
-        public void J6_bilgisayar_formu_pdf_olarak_yazilir_ve_form_yazicisina_gider()
+        public void bilgisayar_formu_pdf_olarak_yazilir_ve_form_yazicisina_gider()
         {
             int no = KayitEkle("Bilgisayar");
             var once = DateTime.Now;
@@ -51,7 +51,7 @@ namespace AlroVel.Tests
         }
 
         [Fact]
-        public void J6_cihaz_formu_bilgisayara_ozgu_satirlari_icermez()
+        public void cihaz_formu_bilgisayara_ozgu_satirlari_icermez()
         {
             int no = KayitEkle("Yazıcı");
 
@@ -81,7 +81,7 @@ namespace AlroVel.Tests
         [Theory]
         [InlineData("Bilgisayar", true)]
         [InlineData("Yazıcı", false)]
-        public void J4_J5_kayitlar_sayfasi_listeler_ve_turun_etiketini_basar(string tur, bool bilgisayar)
+        public void kayitlar_sayfasi_listeler_ve_turun_etiketini_basar(string tur, bool bilgisayar)
         {
             Properties.Settings.Default.BarkodYazici = BaskiOrtami.BarkodKuyrugu;
             int no = KayitEkle(tur);
@@ -95,7 +95,7 @@ namespace AlroVel.Tests
         }
 
         [Fact]
-        public void J6_kayitlar_sayfasindan_form_yazdirilir()
+        public void kayitlar_sayfasindan_form_yazdirilir()
         {
             Properties.Settings.Default.FormYazici = BaskiOrtami.FormKuyrugu;
             int no = KayitEkle("Bilgisayar");

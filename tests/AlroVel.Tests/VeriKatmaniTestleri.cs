@@ -31,7 +31,7 @@ namespace AlroVel.Tests
         }
 
         [Fact]
-        public void J4_tum_kayitlar_model_seri_ve_lokasyonla_gelir()
+        public void tum_kayitlar_model_seri_ve_lokasyonla_gelir()
         {
             int no = No();
             KayitEkle(no, "Bilgisayar", "Merkez Bina", "A Blok", "2. Kat", "Dell - Optiplex", "SN-1");
@@ -44,7 +44,7 @@ namespace AlroVel.Tests
         }
 
         [Fact]
-        public void J7_blok_binaya_gore_eklenir_listelenir_yeniden_adlandirilir_silinir()
+        public void blok_binaya_gore_eklenir_listelenir_yeniden_adlandirilir_silinir()
         {
             var blok = new RalrevoBlok();
             int bina = No();
@@ -63,7 +63,7 @@ namespace AlroVel.Tests
         }
 
         [Fact]
-        public void J7_kat_tur_marka_model_listeleri()
+        public void kat_tur_marka_model_listeleri()
         {
             int blok = No();
             var kat = new RalrevoKat();
@@ -105,7 +105,7 @@ namespace AlroVel.Tests
         }
 
         [Fact]
-        public void J7_tek_sutunlu_liste_parametresi()
+        public void tek_sutunlu_liste_parametresi()
         {
             var veri = new SQL_veri();
             string deger = Ad();
@@ -118,7 +118,7 @@ namespace AlroVel.Tests
         }
 
         [Fact]
-        public void J8_toner_stok_girisi_cikisi_gecmisi_ve_silme()
+        public void toner_stok_girisi_cikisi_gecmisi_ve_silme()
         {
             string model = Ad();
             TestOrtami.Sorgu("insert into kullanicilar(kadi,sifre,isim,yetki,y_k) values(@p0,'x','Ayşe Yılmaz','admin','1')", model);
@@ -142,7 +142,7 @@ namespace AlroVel.Tests
         }
 
         [Fact]
-        public void J9_yazici_eklenir_lokasyonu_ve_gecmisiyle_listelenir_silinir()
+        public void yazici_eklenir_lokasyonu_ve_gecmisiyle_listelenir_silinir()
         {
             var veri = new SQL_veri();
             string model = Ad();
@@ -164,7 +164,7 @@ namespace AlroVel.Tests
         }
 
         [Fact]
-        public void J10_alan_guncelleme_lokasyon_tasima_ve_kayit_silme()
+        public void alan_guncelleme_lokasyon_tasima_ve_kayit_silme()
         {
             int no = No(), yaziciNo = No();
             KayitEkle(no, "Bilgisayar", "Eski Bina", "A", "1", "M", "S");
@@ -187,7 +187,7 @@ namespace AlroVel.Tests
         }
 
         [Fact]
-        public void J11_genel_listeleme_ve_kullanilmayan_numaralar()
+        public void genel_listeleme_ve_kullanilmayan_numaralar()
         {
             string bina = Ad();
             TestOrtami.Sorgu("insert into Bina(BinaAdi) values(@p0)", bina);
@@ -204,7 +204,7 @@ namespace AlroVel.Tests
         }
 
         [Fact]
-        public void J12_bu_makinenin_ipv4_adresi()
+        public void bu_makinenin_ipv4_adresi()
         {
             var adres = IPAddress.Parse(new tordatro().LocalIPAddress());
 

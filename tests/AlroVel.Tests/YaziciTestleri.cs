@@ -37,7 +37,7 @@ namespace AlroVel.Tests
         [Theory]
         [InlineData("Barkod", "BarkodYazici", BaskiOrtami.BarkodKuyrugu)]
         [InlineData("Form", "FormYazici", BaskiOrtami.FormKuyrugu)]
-        public void J3_yazici_penceresi_kuyruklari_listeler_ve_secileni_saklar(string neyin, string ayar, string kuyruk)
+        public void yazici_penceresi_kuyruklari_listeler_ve_secileni_saklar(string neyin, string ayar, string kuyruk)
         {
             Properties.Settings.Default[ayar] = "";
 
@@ -52,7 +52,7 @@ namespace AlroVel.Tests
         }
 
         [Fact]
-        public void J3_kapat_bir_sey_saklamaz_ve_yazici_yoksa_uyarir()
+        public void kapat_bir_sey_saklamaz_ve_yazici_yoksa_uyarir()
         {
             Properties.Settings.Default.BarkodYazici = "";
 
@@ -64,7 +64,7 @@ namespace AlroVel.Tests
         }
 
         [Fact]
-        public void J5_bilgisayar_ve_cihaz_etiketi_barkod_yazicisindan_cikar()
+        public void bilgisayar_ve_cihaz_etiketi_barkod_yazicisindan_cikar()
         {
             TestOrtami.Veritabani();
             const int no = 950001;
@@ -97,7 +97,7 @@ namespace AlroVel.Tests
         }
 
         [Fact]
-        public void J13_metin_yaziciya_gider()
+        public void metin_yaziciya_gider()
         {
             var once = DateTime.Now;
 
@@ -114,7 +114,7 @@ namespace AlroVel.Tests
         }
 
         [Fact]
-        public void J13_bilinmeyen_yazici_false_doner()
+        public void bilinmeyen_yazici_false_doner()
         {
             Assert.False(GenelFonksiyon.SendDocToPrinter("Olmayan_Yazici", new MemoryStream(new byte[] { 1, 2, 3 })));
         }

@@ -7,7 +7,7 @@ using static AlroVel.Tests.TestOrtami;
 
 namespace AlroVel.Tests
 {
-    /// <summary>J2: the new-record screen yeni_pc_kart as the main window hosts it.</summary>
+    /// <summary>The new-record screen yeni_pc_kart as the main window hosts it.</summary>
     public class YeniKayitTestleri
     {
         const string Basarili = "Kaydınız Başarı ile Tamamlanmıştır.";
